@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using AlSkin.AlForm;
-using AlSkin.hzkm;
 using System.Text.RegularExpressions;
 namespace PLWWinner
 {

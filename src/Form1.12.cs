@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using AlSkin.AlEvent;
 using Microsoft.CSharp;
 
 namespace PLWWinner

@@ -18,9 +18,7 @@ using System.Xml;
 using System.Diagnostics;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Games;
 using Microsoft.CSharp;
-using CodeEngine;
 
 
 namespace PLWWinner

@@ -19,13 +19,8 @@ using System.Data.SqlClient;
 using System.Management;
 using System.Security.Cryptography;
 
-using AlPanel;
-using AlCheckBox;
-using AlSkin.AlTableLayoutPanel;
-using AlSkin.AlLabel;
 using AlSkin.AlForm;
 
-using alButton;
 
 namespace PLWWinner
 {

@@ -43,7 +43,6 @@ namespace PLWWinner
         /// one is valid in another only if whatever fills them keeps the counts equal; reading past
         /// a List's Count throws ArgumentOutOfRangeException.
         /// </summary>
-        public List<int> IssueNoList;
         public List<int> RedList;
         public List<int> BlueList;
         /// <summary>
@@ -127,11 +126,6 @@ namespace PLWWinner
         public int gengxincount;
         public List<string> tiaojiandaoruList;
 
-        /// <summary>
-        /// Following the Windows Forms pattern, components added to this container are disposed
-        /// when the container itself is disposed.
-        /// </summary>
-        private IContainer components;
 
         /// <summary>
         /// C# allows identifiers in non-ASCII letters, so these menu item fields are referenced by

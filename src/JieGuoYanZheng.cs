@@ -1,0 +1,10 @@
+/* SKELETON: to be written */
+using System.Windows.Forms;
+
+namespace PLWWinner
+{
+    public class JieGuoYanZheng : Form
+    {
+        public string path, qihao, kaijianghaoma;
+    }
+}

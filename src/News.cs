@@ -1,0 +1,9 @@
+/* SKELETON: to be written */
+using System.Windows.Forms;
+
+namespace PLWWinner
+{
+    public class News : Form
+    {
+    }
+}
