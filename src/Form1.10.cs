@@ -232,7 +232,7 @@ namespace PLWWinner
                     {
                         string[] hh = allno_dgv.Rows[i].Cells[1].Value.ToString().Split(' ');
                         int[] shh = new int[] { int.Parse(hh[0]), int.Parse(hh[1]), int.Parse(hh[2]), int.Parse(hh[3]), int.Parse(hh[4]) };
-                        if (hc.samecountValue(shh, CHHM) == CHHM.Length)
+                        if (hc.samecountValue3(shh, CHHM) == CHHM.Length)
                         {
                             if (hc.samecountValue(shh, BCHHM) == 0)
                             {

@@ -637,6 +637,7 @@ namespace PLWWinner
             this.dxfw_rbtn.TabStop = true;
             this.dxfw_rbtn.Text = "单选范围";
             this.dxfw_rbtn.UseVisualStyleBackColor = true;
+            this.dxfw_rbtn.CheckedChanged += new System.EventHandler(this.dxfw_rbtn_CheckedChanged);
             // 
             // fanwei_cb
             // 

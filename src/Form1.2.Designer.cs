@@ -829,6 +829,7 @@ namespace PLWWinner
             this.jbzstRefresh_btn.TabIndex = 3;
             this.jbzstRefresh_btn.Text = "刷新";
             this.jbzstRefresh_btn.UseVisualStyleBackColor = true;
+            this.jbzstRefresh_btn.Click += new System.EventHandler(this.jbzstRefresh_btn_Click);
             // 
             // sim_dgv
             // 

@@ -486,7 +486,7 @@ namespace PLWWinner
                                                     // listlfn through samecountValue2 and is checked
                                                     // against the q5qs bounds.
                                                     int q5qs = samecountt.samecountValue2(resultarr, listlfn);
-                                                    if (q5qsrc_cb.Checked == true)
+                                                    if (q5qsqy_cb.Checked == true)
                                                     {
                                                         if (q5qssxz > q5qs || q5qs > q5qsxxz)
                                                         {
@@ -666,11 +666,11 @@ namespace PLWWinner
                                                     // candidate second. Its result is checked against
                                                     // tongweihao1 and tongweihao2.
                                                     int tongweishu = simlastfivet.tongweishu(q1list, resultarr);
-                                                    if (twqy_cb.Checked == true)
+                                                    if (twhqy_cb.Checked == true)
                                                     {
                                                         if (tongweihao1 > tongweishu || tongweishu > tongweihao2)
                                                         {
-                                                            if (twrc_cb.Checked == true)
+                                                            if (twhrc_cb.Checked == true)
                                                             {
                                                                 fzrcks = fzrcks + 1; //符合数量加1
                                                             }
@@ -1137,7 +1137,7 @@ namespace PLWWinner
                             // This is the same listlfn comparison with the same bounds as in the
                             // enumeration branch.
                             int q5qs = samecountt.samecountValue2(resultarr, listlfn);
-                            if (q5qsrc_cb.Checked == true)
+                            if (q5qsqy_cb.Checked == true)
                             {
                                 if (q5qssxz > q5qs || q5qs > q5qsxxz)
                                 {
@@ -1298,11 +1298,11 @@ namespace PLWWinner
                             // The three checks against recent draws follow, with the same helper
                             // calls and argument order as in the enumeration branch.
                             int tongweishu = simlastfivet.tongweishu(q1list, resultarr);
-                            if (twqy_cb.Checked == true)
+                            if (twhqy_cb.Checked == true)
                             {
                                 if (tongweihao1 > tongweishu || tongweishu > tongweihao2)
                                 {
-                                    if (twrc_cb.Checked == true)
+                                    if (twhrc_cb.Checked == true)
                                     {
                                         fzrcks = fzrcks + 1; //符合数量加1
                                     }

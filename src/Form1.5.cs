@@ -76,9 +76,9 @@ namespace PLWWinner
                 xsd53sqs_lab.Text = myds.Tables[0].Rows[0]["相似度5"].ToString().Substring(2, 1);
                 xsd54sqs_lab.Text = myds.Tables[0].Rows[0]["相似度5"].ToString().Substring(3, 1);
                 xsd55sqs_lab.Text = myds.Tables[0].Rows[0]["相似度5"].ToString().Substring(4, 1);
-                // Joins the three flags as text rather than adding them, so "1", "0" and "1"
-                // display as "101".
-                twhsqs_lab.Text = myds.Tables[0].Rows[0]["百位相同"].ToString() + myds.Tables[0].Rows[0]["十位相同"].ToString() + myds.Tables[0].Rows[0]["个位相同"].ToString();
+                // 同位号 is the number of positions equal to the draw before: the five 相同 columns
+                // are parsed and added, so 1+0+1+0+0 shows as 2; a non-numeric value throws.
+                twhsqs_lab.Text = (int.Parse(myds.Tables[0].Rows[0]["万位相同"].ToString()) + int.Parse(myds.Tables[0].Rows[0]["千位相同"].ToString()) + int.Parse(myds.Tables[0].Rows[0]["百位相同"].ToString()) + int.Parse(myds.Tables[0].Rows[0]["十位相同"].ToString()) + int.Parse(myds.Tables[0].Rows[0]["个位相同"].ToString())).ToString();
                 sqcj1sqs_lab.Text = myds.Tables[0].Rows[0]["上期差距1"].ToString().Split('(')[0];
                 s4qcj1sqs_lab.Text = myds.Tables[0].Rows[0]["上4期差距1"].ToString().Split('(')[0];
                 acsqs_lab.Text = myds.Tables[0].Rows[0]["AC值"].ToString();
@@ -86,9 +86,7 @@ namespace PLWWinner
                 lhsqs_lab.Text = myds.Tables[0].Rows[0]["连号"].ToString();
                 wqsqs_lab.Text = myds.Tables[0].Rows[0]["外圈"].ToString();
                 zshsqs_lab.Text = myds.Tables[0].Rows[0]["总数和"].ToString();
-                // Parses and adds the five 相同 columns, so 1+0+1+0+0 shows as 2; a non-numeric
-                // value throws into the catch.
-                twsqs_lab.Text = (int.Parse(myds.Tables[0].Rows[0]["万位相同"].ToString()) + int.Parse(myds.Tables[0].Rows[0]["千位相同"].ToString()) + int.Parse(myds.Tables[0].Rows[0]["百位相同"].ToString()) + int.Parse(myds.Tables[0].Rows[0]["十位相同"].ToString()) + int.Parse(myds.Tables[0].Rows[0]["个位相同"].ToString())).ToString();
+                twsqs_lab.Text = myds.Tables[0].Rows[0]["同尾"].ToString();
                 zdxtssqs_lab.Text = myds.Tables[0].Rows[0]["最大相同数"].ToString();
                 qhtwshsqs_lab.Text = myds.Tables[0].Rows[0]["期号同尾杀号"].ToString();
                 sjtwshsqs_lab.Text = myds.Tables[0].Rows[0]["时间同尾杀号"].ToString();

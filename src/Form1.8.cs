@@ -185,7 +185,7 @@ namespace PLWWinner
                     this.twqy_cb.Checked = Convert.ToBoolean(tiaojianArray[27].Split(',')[0]);
                     this.tw1_cb.Text = tiaojianArray[27].Split(',')[1];
                     this.tw2_cb.Text = tiaojianArray[27].Split(',')[2];
-                    this.twqy_cb.Checked = Convert.ToBoolean(tiaojianArray[27].Split(',')[3]);
+                    this.twrc_cb.Checked = Convert.ToBoolean(tiaojianArray[27].Split(',')[3]);
                     this.zdxtsqy_cb.Checked = Convert.ToBoolean(tiaojianArray[28].Split(',')[0]);
                     this.zdxts1_cb.Text = tiaojianArray[28].Split(',')[1];
                     this.zdxts2_cb.Text = tiaojianArray[28].Split(',')[2];
@@ -206,10 +206,10 @@ namespace PLWWinner
                     this.sqqhtwsh2_cb.Text = tiaojianArray[31].Split(',')[2];
                     this.sqqhtwshrc_cb.Checked = Convert.ToBoolean(tiaojianArray[31].Split(',')[3]);
 
-                    this.sqqhtwshqy_cb.Checked = Convert.ToBoolean(tiaojianArray[32].Split(',')[0]);
+                    this.sqsjtwshqy_cb.Checked = Convert.ToBoolean(tiaojianArray[32].Split(',')[0]);
                     this.sqsjtwsh1_cb.Text = tiaojianArray[32].Split(',')[1];
                     this.sqsjtwsh2_cb.Text = tiaojianArray[32].Split(',')[2];
-                    this.sqqhtwshrc_cb.Checked = Convert.ToBoolean(tiaojianArray[32].Split(',')[3]);
+                    this.sqsjtwshrc_cb.Checked = Convert.ToBoolean(tiaojianArray[32].Split(',')[3]);
 
 
                     this.ojbqy_cb.Checked = Convert.ToBoolean(tiaojianArray[33].Split(',')[0]);

@@ -667,7 +667,7 @@ namespace PLWWinner
         }
 
         /// <summary>
-        /// Counts distinct [ac] values. The explanatory text points to another description instead
+        /// Counts distinct [AC值] values. The explanatory text points to another description instead
         /// of defining the value.
         /// </summary>
         private void acf1_btn_Click(object sender, EventArgs e)
@@ -679,7 +679,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [ac],count(*) as '次数' from [规律] group by [ac] order by '次数' asc";
+                string chaxun_sql = "select [AC值],count(*) as '次数' from [规律] group by [AC值] order by '次数' asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;

@@ -141,10 +141,10 @@ namespace PLWWinner
                 sqqhtwsh1_cb.Text = arrayString[31].Split(',')[1];
                 sqqhtwsh2_cb.Text = arrayString[31].Split(',')[2];
                 sqqhtwshrc_cb.Checked = Convert.ToBoolean(arrayString[31].Split(',')[3]);
-                sqqhtwshqy_cb.Checked = Convert.ToBoolean(arrayString[32].Split(',')[0]);
+                sqsjtwshqy_cb.Checked = Convert.ToBoolean(arrayString[32].Split(',')[0]);
                 sqsjtwsh1_cb.Text = arrayString[32].Split(',')[1];
                 sqsjtwsh2_cb.Text = arrayString[32].Split(',')[2];
-                sqqhtwshrc_cb.Checked = Convert.ToBoolean(arrayString[32].Split(',')[3]);
+                sqsjtwshrc_cb.Checked = Convert.ToBoolean(arrayString[32].Split(',')[3]);
                 ojbqy_cb.Checked = Convert.ToBoolean(arrayString[33].Split(',')[0]);
                 oujibi_tb.Text = arrayString[33].Split(',')[1];
                 ojbrc_cb.Checked = Convert.ToBoolean(arrayString[33].Split(',')[2]);

@@ -24,8 +24,8 @@ namespace PLWWinner
         private void Loading_Load(object sender, EventArgs e)
         {
             // AnimateWindow with AW_BLEND fades the window in; 1000 is the duration in
-            // milliseconds.
-            AnimateWindow(this.Handle, 1000, AW_BLEND);//淡入淡出效果
+            // milliseconds. Where user32 has no AnimateWindow (Mono) the window shows without it.
+            try { AnimateWindow(this.Handle, 1000, AW_BLEND); } catch (TypeLoadException) { }//淡入淡出效果
         }
 
         [DllImport("user32")]

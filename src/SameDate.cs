@@ -1,8 +1,10 @@
-/* SKELETON: to be written */
+/*
+ * Helper for the 相同日期数 rule. TJXH creates it but has no check for that rule (its bounds are
+ * only parsed), so nothing is called on it.
+ */
 namespace PLWWinner
 {
     class SameDate
     {
-        
     }
 }
