@@ -54,7 +54,13 @@ namespace PLWWinner.Tests
             int port = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
             site = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(RepoRoot, "stubs", "site", "server.py") + "\" " + port) { UseShellExecute = false });
-            EventHandler stop = (s, e) => { try { site.Kill(); } catch { } };
+            EventHandler stop = (s, e) =>
+            {
+                try { site.Kill(); } catch { }
+                // The program keeps its data beside the executable, here the test host's folder.
+                try { Directory.Delete(Path.Combine(Application.StartupPath, "data"), true); } catch { }
+                File.Delete(Path.Combine(Application.StartupPath, "down.xml"));
+            };
             AppDomain.CurrentDomain.DomainUnload += stop;
             AppDomain.CurrentDomain.ProcessExit += stop;
             for (int i = 0; i < 100; i++)
