@@ -149,6 +149,25 @@ namespace PLWWinner.Tests
             return form;
         }
 
+        /// <summary>Answers the next file dialog with file, typing it and pressing its open/save button.</summary>
+        public static void AnswerFileDialog(string file)
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == "DialogForm");
+                if (f != null)
+                {
+                    t.Stop();
+                    object dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                    ((ComboBox)field("fileNameComboBox")).Text = file;
+                    ((Button)field("openSaveButton")).PerformClick();
+                }
+            };
+            t.Start();
+        }
+
         /// <summary>Reads a private field of the form, such as a control.</summary>
         public static T Get<T>(object target, string field)
         {

@@ -25,25 +25,6 @@ namespace PLWWinner.Tests
             return s.Split(' ').Select(int.Parse).ToArray();
         }
 
-        /// <summary>Answers the next file dialog with file, typing it and pressing its open/save button.</summary>
-        static void AnswerFileDialog(string file)
-        {
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == "DialogForm");
-                if (f != null)
-                {
-                    t.Stop();
-                    object dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                    Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
-                    ((ComboBox)field("fileNameComboBox")).Text = file;
-                    ((Button)field("openSaveButton")).PerformClick();
-                }
-            };
-            t.Start();
-        }
-
         /// <summary>Answers dialogs, without running this thread's UI loop, until TJXH's thread has answered with text (or its error).</summary>
         static void WaitForMessage(string text)
         {
@@ -152,7 +133,7 @@ namespace PLWWinner.Tests
             F<ComboBox>(form, "fanwei_cb").Text = "1 2 3";
             F<ComboBox>(form, "sqsjtwsh2_cb").Text = "1";
             string file = Path.Combine(Path.GetTempPath(), "条件" + Guid.NewGuid().ToString("N") + ".txt");
-            AnswerFileDialog(file);
+            Harness.AnswerFileDialog(file);
             Harness.Click(form, "bcwn_btn_Click");
             Assert.Contains("保存成功！", Harness.Messages);
 
@@ -162,7 +143,7 @@ namespace PLWWinner.Tests
             }
             F<ComboBox>(form, "fanwei_cb").Text = "0";
             F<ComboBox>(form, "sqsjtwsh2_cb").Text = "0";
-            AnswerFileDialog(file);
+            Harness.AnswerFileDialog(file);
             Harness.Click(form, reader);
             Assert.Equal(saved, boxes.Select(b => b.Checked));
             Assert.Equal("1 2 3", F<ComboBox>(form, "fanwei_cb").Text);
@@ -178,7 +159,7 @@ namespace PLWWinner.Tests
             string[] lines = { "1 2 3 4 5", "9 9 9 9 9", "0 0 1 0 0", "4 4 1 4 4" };
             File.WriteAllLines(file, lines);
             F<RadioButton>(form, "daoruhaoma_rb").Checked = true;
-            AnswerFileDialog(file);
+            Harness.AnswerFileDialog(file);
             Harness.Click(form, "tiajianzuhedaoruhaoma_btn_Click");
             Assert.Contains("导入完成，共计导入：4 注号码！", Harness.Messages);
             F<CheckBox>(form, "q5qsqy_cb").Checked = true;
@@ -217,7 +198,7 @@ namespace PLWWinner.Tests
                 Assert.Equal(rows, File.ReadAllLines(StepFolder(form) + "\\" + step + "(" + rows.Length + ").txt"));
                 Assert.StartsWith(step++ + ".", File.ReadAllLines(StepFolder(form) + "\\结果筛选条件.txt").Last());
             };
-            AnswerFileDialog(numbers);
+            Harness.AnswerFileDialog(numbers);
             check("daoruhongqiu_btn_Click", string.Join(",", File.ReadAllLines(numbers)));
             F<TextBox>(form, "danma_tb").Text = "1 2";
             F<ComboBox>(form, "danmamin_cb").Text = "2";
@@ -234,7 +215,7 @@ namespace PLWWinner.Tests
             F<ComboBox>(form, "twmin_cb").Text = "2";
             F<ComboBox>(form, "twmax_cb").Text = "5";
             check("tongweihao_btn_Click", "1 2 3 9 9,1 2 6 7 1");
-            AnswerFileDialog(paisan);
+            Harness.AnswerFileDialog(paisan);
             check("paisan_btn_Click", "1 2 3 9 9");
             File.Delete(numbers);
             File.Delete(paisan);
