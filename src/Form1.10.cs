@@ -38,6 +38,7 @@ namespace PLWWinner
                 case "时间同尾杀号": guilvtiaojianshu_cb.Items.AddRange(new string[] { "5", "4", "3", "2", "1", "0" }); break;
                 case "上期期号同尾杀号": guilvtiaojianshu_cb.Items.AddRange(new string[] { "5", "4", "3", "2", "1", "0" }); break;
                 case "上期时间同尾杀号": guilvtiaojianshu_cb.Items.AddRange(new string[] { "5", "4", "3", "2", "1", "0" }); break;
+                case "同期号": guilvtiaojianshu_cb.Items.AddRange(new string[] { "5", "4", "3", "2", "1", "0" }); break;
             }
             guilvtiaojianshu_cb.SelectedIndex = 0;
         }
@@ -68,6 +69,7 @@ namespace PLWWinner
                 case "时间同尾杀号": tiaojianguilvmchengzhi_cb.Items.AddRange(new string[] { "5", "4", "3", "2", "1", "0" }); break;
                 case "上期期号同尾杀号": tiaojianguilvmchengzhi_cb.Items.AddRange(new string[] { "5", "4", "3", "2", "1", "0" }); break;
                 case "上期时间同尾杀号": tiaojianguilvmchengzhi_cb.Items.AddRange(new string[] { "5", "4", "3", "2", "1", "0" }); break;
+                case "同期号": tiaojianguilvmchengzhi_cb.Items.AddRange(new string[] { "5", "4", "3", "2", "1", "0" }); break;
             }
             tiaojianguilvmchengzhi_cb.SelectedIndex = 0;
         }

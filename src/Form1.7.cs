@@ -154,6 +154,7 @@ namespace PLWWinner
                 case "时间同尾杀号": guilvmingchengzhi_cb.Items.AddRange(new object[] { "5", "4", "3", "2", "1", "0" }); break;
                 case "上期期号同尾杀号": guilvmingchengzhi_cb.Items.AddRange(new object[] { "5", "4", "3", "2", "1", "0" }); break;
                 case "上期时间同尾杀号": guilvmingchengzhi_cb.Items.AddRange(new object[] { "5", "4", "3", "2", "1", "0" }); break;
+                case "同期号": guilvmingchengzhi_cb.Items.AddRange(new object[] { "5", "4", "3", "2", "1", "0" }); break;
             }
             // Every name listed above adds at least five items, so index 0 exists and the first
             // value is preselected.

@@ -5,6 +5,7 @@
  * and, where IsValueShownAsLabel is set, the values. Palettes, chart types and grids are only kept.
  */
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -51,10 +52,38 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public DataPointCollection Points { get; } = new DataPointCollection();
     }
 
+    /// <summary>The chart's series; adding or removing one makes the chart redraw.</summary>
+    public class SeriesCollection : Collection<Series>
+    {
+        private readonly Chart chart;
+
+        public SeriesCollection(Chart chart)
+        {
+            this.chart = chart;
+        }
+
+        protected override void InsertItem(int index, Series item)
+        {
+            base.InsertItem(index, item);
+            chart.Invalidate();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            chart.Invalidate();
+        }
+    }
+
     public class Chart : Control, ISupportInitialize
     {
+        public Chart()
+        {
+            Series = new SeriesCollection(this);
+        }
+
         public ChartColorPalette Palette { get; set; }
-        public List<Series> Series { get; } = new List<Series>();
+        public SeriesCollection Series { get; }
         public List<ChartArea> ChartAreas { get; } = new List<ChartArea>();
 
         public void BeginInit() { }
