@@ -28,8 +28,8 @@ namespace PLWWinner
         }
 
         #region Windows 窗体设计器
-        public System.Windows.Forms.Label mingcheng_lab;
-        public System.Windows.Forms.Label banben_lab;
+        private System.Windows.Forms.Label mingcheng_lab;
+        private System.Windows.Forms.Label banben_lab;
         private System.Windows.Forms.Button queding_btn;
 
         protected override void Dispose(bool disposing)

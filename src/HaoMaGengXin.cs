@@ -6,7 +6,6 @@ using System;
 using System.ComponentModel;
 using System.Data.OleDb;
 using System.Drawing;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace PLWWinner
@@ -24,26 +23,25 @@ namespace PLWWinner
 
         private void gengxin_btn_Click(object sender, EventArgs e)
         {
-            int qihao;
-            string haoma = haoma_txt.Text.Replace(" ", "");
-            if (!int.TryParse(qihao_txt.Text.Trim(), out qihao) || !Regex.IsMatch(haoma, "^[0-9]{5}$"))
-            {
-                MessageBox.Show("您所输入的数据不正确，期号应为数字，开奖号码应为5个0-9的数字，如：1 2 3 4 5！");
-                return;
-            }
             OleDbConnection conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + path);
             try
             {
+                int qihao = int.Parse(qihao_txt.Text.Trim());
+                string haoma = haoma_txt.Text.Replace(" ", "");
                 conn.Open();
                 OleDbCommand cmd = new OleDbCommand("insert into [SSC]([期号],[红1],[红2],[红3],[红4],[红5],[时间]) values(?,?,?,?,?,?,?)", conn);
                 cmd.Parameters.AddWithValue("?", qihao);
                 for (int i = 0; i < 5; i++)
                 {
-                    cmd.Parameters.AddWithValue("?", haoma[i] - '0');
+                    cmd.Parameters.AddWithValue("?", int.Parse(haoma[i].ToString()));
                 }
                 cmd.Parameters.AddWithValue("?", shijian_dtp.Value.ToString("yyyy-MM-dd"));
                 cmd.ExecuteNonQuery();
                 MessageBox.Show("第" + qihao + "期开奖号码已更新！");
+            }
+            catch (Exception ex) when (ex is FormatException || ex is IndexOutOfRangeException)
+            {
+                MessageBox.Show("您所输入的数据不正确，期号应为数字，开奖号码应为5个0-9的数字，如：1 2 3 4 5！");
             }
             catch (Exception ex)
             {
@@ -57,12 +55,12 @@ namespace PLWWinner
 
         #region Windows 窗体设计器
         private System.Windows.Forms.Label label1;
-        public System.Windows.Forms.TextBox qihao_txt;
+        private System.Windows.Forms.TextBox qihao_txt;
         private System.Windows.Forms.Label label2;
-        public System.Windows.Forms.DateTimePicker shijian_dtp;
+        private System.Windows.Forms.DateTimePicker shijian_dtp;
         private System.Windows.Forms.Label label3;
-        public System.Windows.Forms.TextBox haoma_txt;
-        public System.Windows.Forms.Button gengxin_btn;
+        private System.Windows.Forms.TextBox haoma_txt;
+        private System.Windows.Forms.Button gengxin_btn;
 
         protected override void Dispose(bool disposing)
         {

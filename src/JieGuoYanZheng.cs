@@ -10,7 +10,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace PLWWinner
@@ -49,7 +48,14 @@ namespace PLWWinner
                 DataSet ds = new DataSet();
                 mycon.Fill(ds);
                 myconn.Close();
-                List<string> haoma = kaijianghaoma.Where(char.IsDigit).Select(c => c.ToString()).ToList();
+                List<string> haoma = new List<string>();
+                for (int i = 0; i < kaijianghaoma.Length; i++)
+                {
+                    if (char.IsDigit(kaijianghaoma[i]))
+                    {
+                        haoma.Add(kaijianghaoma[i].ToString());
+                    }
+                }
                 if (ds.Tables[0].Rows.Count == 0)
                 {
                     jieguo_lab.Text = "本期没有预测信息！";
@@ -66,15 +72,41 @@ namespace PLWWinner
                         }
                         string[] yucehaoma = yuce.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                         // 万位范围…个位范围只看该位的号码；按位范围、同位数按位依次分成5段，每位只看自己那一段
-                        int wei = lie.ColumnName.EndsWith("位范围") ? "万千百十个".IndexOf(lie.ColumnName[0]) : -1;
-                        int duan = lie.ColumnName == "按位范围" || lie.ColumnName == "同位数" ? yucehaoma.Length / 5 : 0;
+                        string[] weiming = { "万位范围", "千位范围", "百位范围", "十位范围", "个位范围" };
+                        int wei = -1;
+                        for (int w = 0; w < weiming.Length; w++)
+                        {
+                            if (lie.ColumnName == weiming[w])
+                            {
+                                wei = w;
+                            }
+                        }
+                        int duan = 0;
+                        if (lie.ColumnName == "按位范围" || lie.ColumnName == "同位数")
+                        {
+                            duan = yucehaoma.Length / 5;
+                        }
                         int zhong = 0;
                         for (int i = 0; i < haoma.Count; i++)
                         {
-                            IEnumerable<string> fanwei = duan > 0 ? yucehaoma.Skip(i * duan).Take(duan) : yucehaoma;
-                            if ((wei < 0 || wei == i) && fanwei.Contains(haoma[i]))
+                            if (wei >= 0 && wei != i)
                             {
-                                zhong++;
+                                continue;
+                            }
+                            int kaishi = 0;
+                            int jieshu = yucehaoma.Length;
+                            if (duan > 0)
+                            {
+                                kaishi = i * duan;
+                                jieshu = kaishi + duan;
+                            }
+                            for (int j = kaishi; j < jieshu; j++)
+                            {
+                                if (yucehaoma[j] == haoma[i])
+                                {
+                                    zhong++;
+                                    break;
+                                }
                             }
                         }
                         dt.Rows.Add(lie.ColumnName, yuce, yucehaoma.Length, zhong);

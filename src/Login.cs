@@ -62,10 +62,10 @@ namespace PLWWinner
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
-        public System.Windows.Forms.TextBox yonghuming_txt;
-        public System.Windows.Forms.TextBox mima_txt;
-        public System.Windows.Forms.ComboBox caizhong_cb;
-        public System.Windows.Forms.Button denglu_btn;
+        private System.Windows.Forms.TextBox yonghuming_txt;
+        private System.Windows.Forms.TextBox mima_txt;
+        private System.Windows.Forms.ComboBox caizhong_cb;
+        private System.Windows.Forms.Button denglu_btn;
         private System.Windows.Forms.Button tuichu_btn;
 
         private void InitializeComponent()

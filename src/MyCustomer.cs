@@ -38,7 +38,7 @@ namespace PLWWinner
 
         #region Windows 窗体设计器
         private System.Windows.Forms.GroupBox groupBox1;
-        public System.Windows.Forms.DataGridView wodeyonghu_dgv;
+        private System.Windows.Forms.DataGridView wodeyonghu_dgv;
 
         protected override void Dispose(bool disposing)
         {

@@ -24,8 +24,8 @@ namespace PLWWinner
         }
 
         #region Windows 窗体设计器
-        public System.Windows.Forms.Label biaoti_lab;
-        public System.Windows.Forms.TextBox neirong_txt;
+        private System.Windows.Forms.Label biaoti_lab;
+        private System.Windows.Forms.TextBox neirong_txt;
 
         private void InitializeComponent()
         {

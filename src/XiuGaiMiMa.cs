@@ -41,7 +41,6 @@ namespace PLWWinner
             string jieguo = ZhangHuFuWu.XiuGaiMiMa(UserName, Pwd, xmm_txt.Text);
             if (jieguo == "")
             {
-                Pwd = xmm_txt.Text;
                 MessageBox.Show("密码修改成功，下次登录请使用新密码！");
                 this.Close();
             }
@@ -53,12 +52,12 @@ namespace PLWWinner
 
         #region Windows 窗体设计器
         private System.Windows.Forms.Label label1;
-        public System.Windows.Forms.TextBox ymm_txt;
+        private System.Windows.Forms.TextBox ymm_txt;
         private System.Windows.Forms.Label label2;
-        public System.Windows.Forms.TextBox xmm_txt;
+        private System.Windows.Forms.TextBox xmm_txt;
         private System.Windows.Forms.Label label3;
-        public System.Windows.Forms.TextBox qrmm_txt;
-        public System.Windows.Forms.Button queding_btn;
+        private System.Windows.Forms.TextBox qrmm_txt;
+        private System.Windows.Forms.Button queding_btn;
 
         protected override void Dispose(bool disposing)
         {

@@ -40,7 +40,6 @@ namespace System.Data.OleDb
     public class OleDbCommand
     {
         internal readonly SqliteCommand Inner;
-        private readonly OleDbConnection connection;
 
         public OleDbCommand(string cmdText, OleDbConnection connection)
         {
@@ -49,7 +48,6 @@ namespace System.Data.OleDb
             {
                 cmdText = "select " + cmdText.Substring(top.Length).TrimEnd().TrimEnd(';') + " limit " + top.Groups[1].Value;
             }
-            this.connection = connection;
             Inner = new SqliteCommand(cmdText, connection.Inner);
             Parameters = new OleDbParameterCollection(Inner);
         }
@@ -58,16 +56,7 @@ namespace System.Data.OleDb
 
         public int ExecuteNonQuery()
         {
-            bool opened = OpenIfClosed(connection);
-            try { return Inner.ExecuteNonQuery(); }
-            finally { if (opened) connection.Close(); }
-        }
-
-        internal static bool OpenIfClosed(OleDbConnection connection)
-        {
-            if (connection.Inner.State == ConnectionState.Open) return false;
-            connection.Open();
-            return true;
+            return Inner.ExecuteNonQuery();
         }
     }
 

@@ -18,10 +18,10 @@ namespace PLWWinner.Tests
             Form1 form = Harness.NewMainForm(fresh: false, user: user);
             Harness.When<XiuGaiMiMa>(mm => mm.BeginInvoke((Action)(() =>
             {
-                mm.ymm_txt.Text = oldPwd;
-                mm.xmm_txt.Text = newPwd;
-                mm.qrmm_txt.Text = again;
-                mm.queding_btn.PerformClick();
+                Harness.Get<TextBox>(mm, "ymm_txt").Text = oldPwd;
+                Harness.Get<TextBox>(mm, "xmm_txt").Text = newPwd;
+                Harness.Get<TextBox>(mm, "qrmm_txt").Text = again;
+                Harness.Get<Button>(mm, "queding_btn").PerformClick();
                 mm.Close();
             })));
             Harness.Click(form, "修改密码ToolStripMenuItem_Click");
@@ -39,7 +39,7 @@ namespace PLWWinner.Tests
             kehu.TuiJianRen = "推荐人甲";
             Harness.Click(form, "我的用户ToolStripMenuItem_Click");
             MyCustomer mc = Application.OpenForms.OfType<MyCustomer>().Single();
-            Assert.Equal(new[] { "客户乙" }, mc.wodeyonghu_dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["用户名"].Value));
+            Assert.Equal(new[] { "客户乙" }, Harness.Get<DataGridView>(mc, "wodeyonghu_dgv").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["用户名"].Value));
         }
 
         [Fact]
@@ -53,13 +53,14 @@ namespace PLWWinner.Tests
             int qihao = rar.GetRedAllNo(form.path, "select max([期号]) from [SSC]")[0] + 1;
             Harness.When<HaoMaGengXin>(hm => hm.BeginInvoke((Action)(() =>
             {
-                hm.qihao_txt.Text = qihao.ToString();
-                hm.haoma_txt.Text = "1 2 3 4";
-                hm.gengxin_btn.PerformClick();
-                hm.haoma_txt.Text = "1 2 3 4 9";
-                hm.shijian_dtp.Value = new DateTime(2014, 12, 31);
-                hm.gengxin_btn.PerformClick();
-                hm.gengxin_btn.PerformClick();
+                Button gengxin = Harness.Get<Button>(hm, "gengxin_btn");
+                Harness.Get<TextBox>(hm, "qihao_txt").Text = qihao.ToString();
+                Harness.Get<TextBox>(hm, "haoma_txt").Text = "1 2 3 4";
+                gengxin.PerformClick();
+                Harness.Get<TextBox>(hm, "haoma_txt").Text = "1 2 3 4 9";
+                Harness.Get<DateTimePicker>(hm, "shijian_dtp").Value = new DateTime(2014, 12, 31);
+                gengxin.PerformClick();
+                gengxin.PerformClick();
                 hm.Close();
             })));
             Harness.Click(form, "自动更新ToolStripMenuItem_Click");
@@ -67,7 +68,7 @@ namespace PLWWinner.Tests
             Assert.Equal("第" + qihao + "期开奖号码已更新！", Harness.Messages[Harness.Messages.Count - 2]);
             Assert.StartsWith("更新失败", Harness.Messages.Last());
             Assert.Equal(new List<int> { qihao, 1, 2, 3, 4, 9 }, rar.GetRedAllNo(form.path, "select [期号],[红1],[红2],[红3],[红4],[红5] from [SSC] order by [期号] desc limit 1"));
-            Assert.Equal("2014-12-31", rar.GetRedAllNoDate(form.path, "select [时间] from [SSC] where [期号] = " + qihao)[0]);
+            Assert.Equal("2014-12-31", rar.GetRedAllNoDate(form.path, "select [时间] from [SSC] order by [期号] desc limit 1")[0]);
             File.Delete(db);
         }
 

@@ -137,10 +137,10 @@ namespace PLWWinner.Tests
             Messages.Clear();
             When<Login>(l =>
             {
-                l.yonghuming_txt.Text = user;
-                l.mima_txt.Text = "123";
-                l.caizhong_cb.Text = caizhong;
-                l.denglu_btn.PerformClick();
+                Get<TextBox>(l, "yonghuming_txt").Text = user;
+                Get<TextBox>(l, "mima_txt").Text = "123";
+                Get<ComboBox>(l, "caizhong_cb").Text = caizhong;
+                Get<Button>(l, "denglu_btn").PerformClick();
             });
             Form1 form = new Form1();
             form.Show();

@@ -165,11 +165,20 @@ namespace PLWWinner.Tests
             F<CheckBox>(form, "q5qsqy_cb").Checked = true;
             F<ComboBox>(form, "qwqs1_cb").Text = "3";
             F<ComboBox>(form, "qwqs2_cb").Text = "5";
+            // 同位号 0 to 0 is tolerated, and one tolerated miss in all keeps only the numbers that fail it.
+            F<CheckBox>(form, "twhqy_cb").Checked = true;
+            F<CheckBox>(form, "twhrc_cb").Checked = true;
+            F<ComboBox>(form, "tongweihao1_cb").Text = "0";
+            F<ComboBox>(form, "tongweihao2_cb").Text = "0";
+            F<CheckBox>(form, "ztrcqy_cb").Checked = true;
+            F<ComboBox>(form, "ztrcs1_cb").Text = "1";
+            F<ComboBox>(form, "ztrcs2_cb").Text = "1";
             F<Button>(form, "tjks_btn").Enabled = true;
             Harness.Click(form, "tjks_btn_Click");
             WaitForMessage("缩水完成！请加载结果！！");
             int[] q5 = D(F<YCXX>(form, "ycxx").q5qsfw_txt.Text);
-            string[] expected = lines.Where(l => D(l).Count(q5.Contains) >= 3).ToArray();
+            int[] last = form.RedList.Skip(form.RedList.Count - 5).ToArray();
+            string[] expected = lines.Where(l => D(l).Count(q5.Contains) >= 3 && Enumerable.Range(0, 5).Any(i => D(l)[i] == last[i])).ToArray();
             Assert.InRange(expected.Length, 1, 3);
             Assert.Equal(expected, form.suoshuitiaojianjieguodt.Rows.Cast<DataRow>().Select(r => (string)r["号码"]));
             File.Delete(file);

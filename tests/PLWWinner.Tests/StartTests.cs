@@ -28,9 +28,9 @@ namespace PLWWinner.Tests
         {
             Login login = new Login();
             login.Show();
-            login.yonghuming_txt.Text = "测试用户";
+            Harness.Get<TextBox>(login, "yonghuming_txt").Text = "测试用户";
             Harness.When<Login>(l => { });
-            login.denglu_btn.PerformClick();
+            Harness.Get<Button>(login, "denglu_btn").PerformClick();
             Assert.Contains("登录失败：请输入密码！", Harness.Messages);
             Assert.True(login.Visible);
             Assert.Equal("", login.QuanCheng);
@@ -38,7 +38,7 @@ namespace PLWWinner.Tests
         }
 
         [Theory]
-        [InlineData(true, "2014150", true)]
+        [InlineData(true, "2014151", true)]
         [InlineData(false, "2014150", true)]
         [InlineData(false, "2014151", false)]
         public void DataIsRenewedWhenMissingOrOlderThanTheSite(bool deleteData, string localQihao, bool expected)
@@ -79,8 +79,8 @@ namespace PLWWinner.Tests
             Form1 form = Harness.NewMainForm(fresh: false);
             Harness.Click(form, "timer3_Tick");
             News news = Application.OpenForms.OfType<News>().Single();
-            Assert.Equal("开奖数据已更新", news.biaoti_lab.Text);
-            Assert.StartsWith("本站开奖数据每天更新", news.neirong_txt.Text);
+            Assert.Equal("开奖数据已更新", Harness.Get<Label>(news, "biaoti_lab").Text);
+            Assert.StartsWith("本站开奖数据每天更新", Harness.Get<TextBox>(news, "neirong_txt").Text);
         }
     }
 }
