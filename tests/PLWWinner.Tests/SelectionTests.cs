@@ -52,6 +52,18 @@ namespace PLWWinner.Tests
             return form;
         }
 
+        /// <summary>同位号 0 to 0 is tolerated, and one tolerated miss in all keeps only the numbers that fail it.</summary>
+        static void KeepOnlyThoseSharingAPlaceWithTheLastDraw(Form1 form)
+        {
+            F<CheckBox>(form, "twhqy_cb").Checked = true;
+            F<CheckBox>(form, "twhrc_cb").Checked = true;
+            F<ComboBox>(form, "tongweihao1_cb").Text = "0";
+            F<ComboBox>(form, "tongweihao2_cb").Text = "0";
+            F<CheckBox>(form, "ztrcqy_cb").Checked = true;
+            F<ComboBox>(form, "ztrcs1_cb").Text = "1";
+            F<ComboBox>(form, "ztrcs2_cb").Text = "1";
+        }
+
         static string StepFolder(Form1 form)
         {
             return Application.StartupPath + "\\data\\" + (form.IssueNoList.Last() + 1);
@@ -74,13 +86,7 @@ namespace PLWWinner.Tests
             F<CheckBox>(form, "zshqy_cb").Checked = true;
             F<ComboBox>(form, "zsh1_cb").Text = "8";
             F<ComboBox>(form, "zsh2_cb").Text = "12";
-            F<CheckBox>(form, "twhqy_cb").Checked = true;
-            F<CheckBox>(form, "twhrc_cb").Checked = true;
-            F<ComboBox>(form, "tongweihao1_cb").Text = "0";
-            F<ComboBox>(form, "tongweihao2_cb").Text = "0";
-            F<CheckBox>(form, "ztrcqy_cb").Checked = true;
-            F<ComboBox>(form, "ztrcs1_cb").Text = "1";
-            F<ComboBox>(form, "ztrcs2_cb").Text = "1";
+            KeepOnlyThoseSharingAPlaceWithTheLastDraw(form);
             F<Button>(form, "tjks_btn").Enabled = true;
             Harness.Click(form, "tjks_btn_Click");
             WaitForMessage("缩水完成！请加载结果！！");
@@ -165,14 +171,7 @@ namespace PLWWinner.Tests
             F<CheckBox>(form, "q5qsqy_cb").Checked = true;
             F<ComboBox>(form, "qwqs1_cb").Text = "3";
             F<ComboBox>(form, "qwqs2_cb").Text = "5";
-            // 同位号 0 to 0 is tolerated, and one tolerated miss in all keeps only the numbers that fail it.
-            F<CheckBox>(form, "twhqy_cb").Checked = true;
-            F<CheckBox>(form, "twhrc_cb").Checked = true;
-            F<ComboBox>(form, "tongweihao1_cb").Text = "0";
-            F<ComboBox>(form, "tongweihao2_cb").Text = "0";
-            F<CheckBox>(form, "ztrcqy_cb").Checked = true;
-            F<ComboBox>(form, "ztrcs1_cb").Text = "1";
-            F<ComboBox>(form, "ztrcs2_cb").Text = "1";
+            KeepOnlyThoseSharingAPlaceWithTheLastDraw(form);
             F<Button>(form, "tjks_btn").Enabled = true;
             Harness.Click(form, "tjks_btn_Click");
             WaitForMessage("缩水完成！请加载结果！！");
