@@ -98,11 +98,17 @@ namespace PLWWinner
             sw.Write(tiaojian + "\r\n");
             sw.Close();
             StreamWriter sw1 = new StreamWriter(NowRQ + "\\" + this.bushu + "(" + allno_dgv.Rows.Count.ToString() + ").txt");
-            for (int i = 0; i < allno_dgv.Rows.Count; i++)
+            try
             {
-                sw1.WriteLine(this.allno_dgv.Rows[i].Cells[1].Value.ToString());
+                for (int i = 0; i < allno_dgv.Rows.Count; i++)
+                {
+                    sw1.WriteLine(this.allno_dgv.Rows[i].Cells[1].Value.ToString());
+                }
             }
-            sw1.Close();
+            finally
+            {
+                sw1.Close();
+            }
             this.bushu++;
         }
 
@@ -165,15 +171,27 @@ namespace PLWWinner
                 string hqmb = sr.ReadLine();
                 string[] hqmb1; ;
                 string hang;
-                while (hqmb != null)
+                try
                 {
-                    hqmb1 = hqmb.Split(' ');
-                    dr = dt.NewRow();
-                    dr["序号"] = yj + 1;
-                    dr["号码"] = hqmb1[0].ToString() + " " + hqmb1[1].ToString() + " " + hqmb1[2].ToString() + " " + hqmb1[3].ToString() + " " + hqmb1[4].ToString();
-                    dt.Rows.Add(dr);
-                    yj = yj + 1;
-                    hqmb = sr.ReadLine();
+                    while (hqmb != null && hqmb != "")
+                    {
+                        hqmb1 = hqmb.Split(' ');
+                        dr = dt.NewRow();
+                        dr["序号"] = yj + 1;
+                        dr["号码"] = hqmb1[0].ToString() + " " + hqmb1[1].ToString() + " " + hqmb1[2].ToString() + " " + hqmb1[3].ToString() + " " + hqmb1[4].ToString();
+                        dt.Rows.Add(dr);
+                        yj = yj + 1;
+                        hqmb = sr.ReadLine();
+                    }
+                }
+                catch (IndexOutOfRangeException)
+                {
+                    MessageBox.Show("您所输入的数据不正确，格式应该类似如下：1 2 3，请注意每两个数字之间用“空格”相连！");
+                    return;
+                }
+                finally
+                {
+                    sr.Close();
                 }
                 allno_dgv.DataSource = dt;
                 hang = bushu + ".导入号码" + "(导入路径:" + lujing + ")" + "+" + allno_dgv.Rows.Count.ToString() + "注";
@@ -319,7 +337,9 @@ namespace PLWWinner
                         }
                         else
                         {
+                            lg.Close();
                             MessageBox.Show("同位号要求输入5位号码！");
+                            return;
                         }
                     }
                     if (xgg >= min && xgg <= max)

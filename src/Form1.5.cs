@@ -332,7 +332,7 @@ namespace PLWWinner
                 count_lab.Text = "总共有：" + dt.Rows.Count + " 条数据符合条件！";
                 // Records the position, the digit list, the include flag and the count remaining
                 // after the filter.
-                string jkks = bushu + ".位筛选(" + weizhi_cb.Text + "位, 范围:" + weizhi_txt.Text + ",是否包含:" + weishaixuanbaohan_cb.Checked.ToString() + ")+" + allno_dgv.Rows.Count + "注";
+                string jkks = bushu + ".位筛选(" + weizhi_cb.Text + ", 范围:" + weizhi_txt.Text + ",是否包含:" + weishaixuanbaohan_cb.Checked.ToString() + ")+" + allno_dgv.Rows.Count + "注";
                 SaveResult(jkks);
             }
             catch

@@ -70,6 +70,9 @@ namespace PLWWinner
                     // the catch. A trailing CRLF only adds an empty last element, and that element
                     // is never read.
                     string[] tiaojianArray = Regex.Split(sr.ReadToEnd(), "\r\n");
+                    // Closing the StreamReader also closes the FileStream it wraps, before any
+                    // line is parsed.
+                    sr.Close();
                     this.fanwei_cb.Text =tiaojianArray[0];
                     this.fwqy_cb.Checked = Convert.ToBoolean(tiaojianArray[1].Split(',')[0]);
                     // The bounds are copied as text and are not validated here. They are parsed
@@ -228,9 +231,6 @@ namespace PLWWinner
                     this.ztrcs1_cb.Text = tiaojianArray[36].Split(',')[1];
                     this.ztrcs2_cb.Text = tiaojianArray[36].Split(',')[2];
 
-                    // Reached only when every line above parsed successfully. Closing the
-                    // StreamReader also closes the FileStream it wraps.
-                    sr.Close();
                     #endregion
                     // Shown only after the file has loaded, so a malformed file fails before the
                     // window appears.

@@ -15,6 +15,7 @@ namespace PLWWinner
                 string fileName = openFileDialog.FileName;
                 System.IO.StreamReader sr = new System.IO.StreamReader(fileName);
                 string all = sr.ReadToEnd();
+                sr.Close();
                 string[] arrayString = Regex.Split(all, "\r\n", RegexOptions.IgnoreCase);
                 fanwei_cb.Text = arrayString[0];
                 fwqy_cb.Checked = Convert.ToBoolean(arrayString[1].Split(',')[0]);
@@ -157,7 +158,6 @@ namespace PLWWinner
                 ztrcqy_cb.Checked = Convert.ToBoolean(arrayString[36].Split(',')[0]);
                 ztrcs1_cb.Text = arrayString[36].Split(',')[1];
                 ztrcs2_cb.Text = arrayString[36].Split(',')[2];
-                sr.Close();
                 MessageBox.Show("条件读取成功！");
             }
             else

@@ -2,7 +2,7 @@
  * Counts how often each digit 0 to 9 occurs in a sample and returns the digits with the most
  * frequent or the least frequent counts. Counts are kept in digit order in now1 and as a sorted
  * copy in now; the chosen counts are mapped back to their digits, and the first fanweishu digits
- * are returned.
+ * are returned, or all of them where fewer were chosen.
  */
 using System;
 using System.Collections.Generic;
@@ -65,9 +65,11 @@ namespace PLWWinner
                         now2.Add(now[i]);
                     }
                 }
-                // If fewer digits occurred than fanweishu, the removal count is negative and
-                // RemoveRange throws.
-                now2.RemoveRange(fanweishu, now2.Count - fanweishu);
+                // If fewer digits occurred than fanweishu, all of them are kept.
+                if (now2.Count > fanweishu)
+                {
+                    now2.RemoveRange(fanweishu, now2.Count - fanweishu);
+                }
             }
             // Each chosen count is matched to every digit with that count, and a matched slot is
             // set to -1 so that digit is taken only once. Example: digits 2 and 7 both with count
@@ -83,8 +85,8 @@ namespace PLWWinner
                     }
                 }
             }
-            int[] little = new int[fanweishu];
-            for (int i = 0; i < fanweishu; i++)//如果没到范围进行赋值
+            int[] little = new int[Math.Min(fanweishu, now3.Count)];
+            for (int i = 0; i < little.Length; i++)//如果没到范围进行赋值
             {
                 little[i] = now3[i];
             }

@@ -63,6 +63,12 @@ namespace PLWWinner.Tests
             Assert.Equal(expected, actual);
         }
 
+        [Fact]
+        public void OccurrenceRateKeepsTheDigitsThatCameWhereFewerThanAskedFor()
+        {
+            Assert.Equal(new[] { 2, 1 }, new OccurrenceRate().OccurrenceRateRange(D("1 1 2"), 0, 3, false));
+        }
+
         [Theory]
         [InlineData(2, 2)]
         [InlineData(3, 4)]

@@ -77,29 +77,29 @@ namespace PLWWinner.Tests
             {
                 Directory.Delete(StepFolder(form), true);
             }
-            F<ComboBox>(form, "fanwei_cb").Text = "1 2 3";
-            // 前5期数 4 to 5 and 总数和 8 to 12 must hold; 同位号 0 to 0 is tolerated, and the window of one
+            F<ComboBox>(form, "fanwei_cb").Text = "1 3 4";
+            // 前5期数 4 to 5 and 总数和 8 to 13 must hold; 同位号 0 to 0 is tolerated, and the window of one
             // tolerated miss keeps only the numbers that do fail it.
             F<CheckBox>(form, "q5qsqy_cb").Checked = true;
             F<ComboBox>(form, "qwqs1_cb").Text = "4";
             F<ComboBox>(form, "qwqs2_cb").Text = "5";
             F<CheckBox>(form, "zshqy_cb").Checked = true;
             F<ComboBox>(form, "zsh1_cb").Text = "8";
-            F<ComboBox>(form, "zsh2_cb").Text = "12";
+            F<ComboBox>(form, "zsh2_cb").Text = "13";
             KeepOnlyThoseSharingAPlaceWithTheLastDraw(form);
             F<Button>(form, "tjks_btn").Enabled = true;
             Harness.Click(form, "tjks_btn_Click");
             WaitForMessage("缩水完成！请加载结果！！");
 
             string[] saved = File.ReadAllText(StepFolder(form) + "\\缩水条件.txt").Split(new[] { "\r\n" }, StringSplitOptions.None);
-            Assert.Equal(new[] { "1 2 3", "True,4,5,False", "True,0,0,True" }, new[] { saved[0], saved[7], saved[19] });
+            Assert.Equal(new[] { "1 3 4", "True,4,5,False", "True,0,0,True" }, new[] { saved[0], saved[7], saved[19] });
             int[] q5 = D(F<YCXX>(form, "ycxx").q5qsfw_txt.Text);
             int[] last = form.RedList.Skip(form.RedList.Count - 5).ToArray();
             List<string> expected = new List<string>();
-            foreach (int[] c in from a in D("1 2 3") from b in D("1 2 3") from x in D("1 2 3") from y in D("1 2 3") from z in D("1 2 3") select new[] { a, b, x, y, z })
+            foreach (int[] c in from a in D("1 3 4") from b in D("1 3 4") from x in D("1 3 4") from y in D("1 3 4") from z in D("1 3 4") select new[] { a, b, x, y, z })
             {
                 int inQ5 = c.Count(q5.Contains), sum = c.Sum(), samePlace = Enumerable.Range(0, 5).Count(i => c[i] == last[i]);
-                if (inQ5 >= 4 && sum >= 8 && sum <= 12 && samePlace > 0)
+                if (inQ5 >= 4 && sum >= 8 && sum <= 13 && samePlace > 0)
                 {
                     expected.Add(string.Join(" ", c));
                 }
@@ -162,12 +162,12 @@ namespace PLWWinner.Tests
         {
             Form1 form = ConditionTab();
             string file = Path.Combine(Path.GetTempPath(), "导入" + Guid.NewGuid().ToString("N") + ".txt");
-            string[] lines = { "1 2 3 4 5", "9 9 9 9 9", "0 0 1 0 0", "4 4 1 4 4" };
+            string[] lines = { "1 2 3 4 5", "9 9 9 9 9", "0 0 1 0 0", "4 4 1 4 4", "4 4 3 4 4" };
             File.WriteAllLines(file, lines);
             F<RadioButton>(form, "daoruhaoma_rb").Checked = true;
             Harness.AnswerFileDialog(file);
             Harness.Click(form, "tiajianzuhedaoruhaoma_btn_Click");
-            Assert.Contains("导入完成，共计导入：4 注号码！", Harness.Messages);
+            Assert.Contains("导入完成，共计导入：5 注号码！", Harness.Messages);
             F<CheckBox>(form, "q5qsqy_cb").Checked = true;
             F<ComboBox>(form, "qwqs1_cb").Text = "3";
             F<ComboBox>(form, "qwqs2_cb").Text = "5";
@@ -195,7 +195,8 @@ namespace PLWWinner.Tests
             DataGridView grid = F<DataGridView>(form, "allno_dgv");
             string numbers = Path.Combine(Path.GetTempPath(), "号码" + Guid.NewGuid().ToString("N") + ".txt");
             string paisan = Path.Combine(Path.GetTempPath(), "排三" + Guid.NewGuid().ToString("N") + ".txt");
-            File.WriteAllLines(numbers, new[] { "1 1 2 5 6", "1 2 3 4 5", "1 2 3 9 9", "2 2 2 2 2", "1 3 5 7 9", "0 1 2 3 3", "1 2 6 7 1", "4 4 4 4 1", "9 1 2 0 1", "3 2 1 1 6" });
+            // A blank last line ends the import.
+            File.WriteAllLines(numbers, new[] { "1 1 2 5 6", "1 2 3 4 5", "1 2 3 9 9", "2 2 2 2 2", "1 3 5 7 9", "0 1 2 3 3", "1 2 6 7 1", "4 4 4 4 1", "9 1 2 0 1", "3 2 1 1 6", "" });
             File.WriteAllLines(paisan, new[] { "1 2 3", "4 5 6" });
             int step = 1;
             Action<string, string> check = (handler, kept) =>
@@ -207,7 +208,7 @@ namespace PLWWinner.Tests
                 Assert.StartsWith(step++ + ".", File.ReadAllLines(StepFolder(form) + "\\结果筛选条件.txt").Last());
             };
             Harness.AnswerFileDialog(numbers);
-            check("daoruhongqiu_btn_Click", string.Join(",", File.ReadAllLines(numbers)));
+            check("daoruhongqiu_btn_Click", string.Join(",", File.ReadAllLines(numbers)).TrimEnd(','));
             F<TextBox>(form, "danma_tb").Text = "1 2";
             F<ComboBox>(form, "danmamin_cb").Text = "2";
             F<ComboBox>(form, "danmamax_cb").Text = "3";
@@ -219,12 +220,23 @@ namespace PLWWinner.Tests
             F<TextBox>(form, "chuhao_txt").Text = "1 2";
             F<TextBox>(form, "buchuhao_txt").Text = "5";
             check("huchishaixuan_btn_Click", "1 2 3 9 9,1 2 6 7 1,9 1 2 0 1,3 2 1 1 6");
+            // A group that is not five numbers is reported once, and the grid is left as it was.
+            F<TextBox>(form, "tongweihao_txt").Text = "1 2 6 0";
+            Harness.Click(form, "tongweihao_btn_Click");
+            Assert.Single(Harness.Messages, "同位号要求输入5位号码！");
+            Assert.Equal(4, grid.Rows.Count);
             F<TextBox>(form, "tongweihao_txt").Text = "1 2 6 0 0";
             F<ComboBox>(form, "twmin_cb").Text = "2";
             F<ComboBox>(form, "twmax_cb").Text = "5";
             check("tongweihao_btn_Click", "1 2 3 9 9,1 2 6 7 1");
             Harness.AnswerFileDialog(paisan);
             check("paisan_btn_Click", "1 2 3 9 9");
+
+            // A line of fewer than five numbers is refused with the format message.
+            File.WriteAllLines(numbers, new[] { "1 2 3 4 5", "1 2 3" });
+            Harness.AnswerFileDialog(numbers);
+            Harness.Click(form, "daoruhongqiu_btn_Click");
+            Assert.StartsWith("您所输入的数据不正确", Harness.Messages.Last());
             File.Delete(numbers);
             File.Delete(paisan);
         }
