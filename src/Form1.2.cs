@@ -111,9 +111,14 @@ namespace PLWWinner
             // The loading window is shown only while JBZST runs. JBZST ends the process on error,
             // so Close is reached only on success.
             Loading loading = new Loading();
+            // A display count that is not a whole number is refused before the loading window opens.
+            int count;
+            if (!int.TryParse(jbzstzj_tb.Text, out count))
+            {
+                MessageBox.Show("您输入的显示数不对,请重新输入合法的显示数！比如：100");
+                return;
+            }
             loading.Show();
-            // int.Parse throws on a non-numeric display count before the loading window is closed.
-            int count = int.Parse(jbzstzj_tb.Text);
             JBZST(count);
             loading.Close();
 

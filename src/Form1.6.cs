@@ -488,6 +488,7 @@ namespace PLWWinner
             // buttons are left to the icon's menu.
             if (e.Button == MouseButtons.Left)
             {
+                this.ShowInTaskbar = true;
                 this.Show();
                 this.WindowState = FormWindowState.Maximized;
                 this.Activate();
@@ -496,8 +497,8 @@ namespace PLWWinner
 
         private void 打开主窗口ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // This only changes the window state; it does not call Show or restore the taskbar
-            // entry.
+            // This restores the taskbar entry and the window state; it does not call Show.
+            this.ShowInTaskbar = true;
             this.WindowState = FormWindowState.Maximized;
 
         }

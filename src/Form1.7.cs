@@ -60,12 +60,11 @@ namespace PLWWinner
                 {
                     doc2.Load(reader);//读取网络上的配置文件
                 }
-                // The third child of the remote root holds the version; dots are removed so both
-                // sides compare as whole numbers, e.g. local "1.2.3" becomes 123 and remote
-                // "1.3.0" becomes 130, and 130 > 123 means an update.
-                string banben = doc2.DocumentElement.ChildNodes[2].InnerText.Replace(".", "");
-                int wangluobanben = int.Parse(banben);
-                int bendibanben = int.Parse(version.Replace(".", ""));
+                // The third child of the remote root holds the version; both sides compare part by
+                // part, e.g. remote "1.3.0" is newer than local "1.2.10".
+                string banben = doc2.DocumentElement.ChildNodes[2].InnerText;
+                Version wangluobanben = new Version(banben);
+                Version bendibanben = new Version(version);
                 if (wangluobanben > bendibanben)
                 {
                     chegnggengxin = true;//则获取的网络版本号大于本地版本号，则需要更新
@@ -92,7 +91,7 @@ namespace PLWWinner
                 // Doubling any "]" keeps the chosen column name inside its [ ] brackets; the query
                 // groups the 规律 table by that column and gives one row per distinct value with its
                 // row count.
-                string Sql_Str = "select [" + guilvmingcheng_cb.Text.Replace("]", "]]") + "],count(*) as '次数' from [规律] group by [" + guilvmingcheng_cb.Text.Replace("]", "]]") + "] order by '次数' asc";
+                string Sql_Str = "select [" + guilvmingcheng_cb.Text.Replace("]", "]]") + "],count(*) as '次数' from [规律] group by [" + guilvmingcheng_cb.Text.Replace("]", "]]") + "] order by count(*) asc";
 
                 // A new GuiLv is made for every query and only needs path set before MySelectGuiLv
                 // runs the SQL text and returns the table.
@@ -174,6 +173,11 @@ namespace PLWWinner
         ///双击规律被响应
         private void display_dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A double-click on a column header has no draw to open.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             // Columns 0 to 3 hold the draw itself; any column after them is a pattern column whose
             // cell value is opened in the Note dialog.
             if (e.ColumnIndex > 3)
@@ -273,8 +277,11 @@ namespace PLWWinner
         {
             try
             {
-                WebClient web = new WebClient();
-                string value = web.DownloadString("http://www.xuanhaoqi.example/News.htm");
+                string value;
+                using (WebClient web = new WebClient())
+                {
+                    value = web.DownloadString("http://www.xuanhaoqi.example/News.htm");
+                }
 
                 string pattern = @"biaoti";
                 string pattern2 = @"neirong";

@@ -138,7 +138,7 @@ namespace PLWWinner
                 // per value with its occurrence count in the 次数 column. For example, values A, A,
                 // B give two rows: A with 2 and B with 1. Brackets are needed around the non-ASCII
                 // table and column names.
-                string chaxun_sql = "select [范围],count(*) as '次数' from [规律] group by [范围] order by '次数' asc";
+                string chaxun_sql = "select [范围],count(*) as '次数' from [规律] group by [范围] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 // GuiLv receives the form's path before MySelectGuiLv runs, so the query uses the
@@ -176,7 +176,7 @@ namespace PLWWinner
             {
 
 
-                string chaxun_sql = "select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by '次数' asc";
+                string chaxun_sql = "select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -200,7 +200,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by '次数' asc";
+                string chaxun_sql = "select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -224,7 +224,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by '次数' asc";
+                string chaxun_sql = "select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -248,7 +248,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by '次数' asc";
+                string chaxun_sql = "select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -272,7 +272,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by '次数' asc";
+                string chaxun_sql = "select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -300,7 +300,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [前5期数],count(*) as '次数' from [规律] group by [前5期数] order by '次数' asc";
+                string chaxun_sql = "select [前5期数],count(*) as '次数' from [规律] group by [前5期数] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -324,7 +324,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [前5同期数],count(*) as '次数' from [规律] group by [前5同期数] order by '次数' asc";
+                string chaxun_sql = "select [前5同期数],count(*) as '次数' from [规律] group by [前5同期数] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -350,7 +350,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [相同日期数],count(*) as '次数' from [规律] group by [相同日期数] order by '次数' asc";
+                string chaxun_sql = "select [相同日期数],count(*) as '次数' from [规律] group by [相同日期数] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -377,7 +377,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by '次数' asc";
+                string chaxun_sql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -401,7 +401,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by '次数' asc";
+                string chaxun_sql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -425,7 +425,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by '次数' asc";
+                string chaxun_sql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -449,7 +449,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by '次数' asc";
+                string chaxun_sql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -477,7 +477,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by '次数' asc";
+                string chaxun_sql = "select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -500,7 +500,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by '次数' asc";
+                string chaxun_sql = "select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -524,7 +524,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by '次数' asc";
+                string chaxun_sql = "select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -547,7 +547,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by '次数' asc";
+                string chaxun_sql = "select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -571,7 +571,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by '次数' asc";
+                string chaxun_sql = "select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -599,7 +599,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [同位数],count(*) as '次数' from [规律] group by [同位数] order by '次数' asc";
+                string chaxun_sql = "select [同位数],count(*) as '次数' from [规律] group by [同位数] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -625,7 +625,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [上期差距1],count(*) as '次数' from [规律] group by [上期差距1] order by '次数' asc";
+                string chaxun_sql = "select [上期差距1],count(*) as '次数' from [规律] group by [上期差距1] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -651,7 +651,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [上4期差距1],count(*) as '次数' from [规律] group by [上4期差距1] order by '次数' asc";
+                string chaxun_sql = "select [上4期差距1],count(*) as '次数' from [规律] group by [上4期差距1] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -679,7 +679,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [AC值],count(*) as '次数' from [规律] group by [AC值] order by '次数' asc";
+                string chaxun_sql = "select [AC值],count(*) as '次数' from [规律] group by [AC值] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -707,7 +707,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [质数],count(*) as '次数' from [规律] group by [质数] order by '次数' asc";
+                string chaxun_sql = "select [质数],count(*) as '次数' from [规律] group by [质数] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -735,7 +735,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [连号],count(*) as '次数' from [规律] group by [连号] order by '次数' asc";
+                string chaxun_sql = "select [连号],count(*) as '次数' from [规律] group by [连号] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -762,7 +762,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [外圈],count(*) as '次数' from [规律] group by [外圈] order by '次数' asc";
+                string chaxun_sql = "select [外圈],count(*) as '次数' from [规律] group by [外圈] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -789,7 +789,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [总数和],count(*) as '次数' from [规律] group by [总数和] order by '次数' asc";
+                string chaxun_sql = "select [总数和],count(*) as '次数' from [规律] group by [总数和] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -816,7 +816,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [同尾],count(*) as '次数' from [规律] group by [同尾] order by '次数' asc";
+                string chaxun_sql = "select [同尾],count(*) as '次数' from [规律] group by [同尾] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -843,7 +843,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [最大相同数],count(*) as '次数' from [规律] group by [最大相同数] order by '次数' asc";
+                string chaxun_sql = "select [最大相同数],count(*) as '次数' from [规律] group by [最大相同数] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -871,7 +871,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [期号同尾杀号],count(*) as '次数' from [规律] group by [期号同尾杀号] order by '次数' asc";
+                string chaxun_sql = "select [期号同尾杀号],count(*) as '次数' from [规律] group by [期号同尾杀号] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -899,7 +899,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [时间同尾杀号],count(*) as '次数' from [规律] group by [时间同尾杀号] order by '次数' asc";
+                string chaxun_sql = "select [时间同尾杀号],count(*) as '次数' from [规律] group by [时间同尾杀号] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -926,7 +926,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [上期期号同尾杀号],count(*) as '次数' from [规律] group by [上期期号同尾杀号] order by '次数' asc";
+                string chaxun_sql = "select [上期期号同尾杀号],count(*) as '次数' from [规律] group by [上期期号同尾杀号] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;
@@ -953,7 +953,7 @@ namespace PLWWinner
             try
             {
 
-                string chaxun_sql = "select [上期时间同尾杀号],count(*) as '次数' from [规律] group by [上期时间同尾杀号] order by '次数' asc";
+                string chaxun_sql = "select [上期时间同尾杀号],count(*) as '次数' from [规律] group by [上期时间同尾杀号] order by count(*) asc";
 
                 GuiLv gulv = new GuiLv();
                 gulv.path = path;

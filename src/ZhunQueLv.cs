@@ -35,22 +35,28 @@ namespace PLWWinner
             string sql = "SELECT [" + ziduan + "],COUNT(*) as '次数'  FROM [规律] where [" + ziduan + "] like ? group by [" + ziduan + "]";
             OleDbConnection myconn = new OleDbConnection(con);
             myconn.Open();
-            OleDbDataAdapter mycon = new OleDbDataAdapter(sql, myconn);
-            // The prefix is bound as a parameter, and the appended % makes like match any value
-            // starting with tiaojian, so "012" matches "0123".
-            mycon.SelectCommand.Parameters.AddWithValue("?", tiaojian + "%");
             DataSet ds = new DataSet();
-            mycon.Fill(ds);
-            //获取预测的总次数
-            string sql1 = "SELECT count(*)  FROM [规律] where [" + ziduan + "] not like ''";
-            OleDbDataAdapter mycon1 = new OleDbDataAdapter(sql1, myconn);
-            DataSet ds1 = new DataSet();
-            mycon1.Fill(ds1);
-            // The number of rows with a non-empty value in the rule column is the denominator for
-            // every row.
-            int count = int.Parse(ds1.Tables[0].Rows[0][0].ToString());
-
-            myconn.Close();
+            int count;
+            try
+            {
+                OleDbDataAdapter mycon = new OleDbDataAdapter(sql, myconn);
+                // The prefix is bound as a parameter, and the appended % makes like match any value
+                // starting with tiaojian, so "012" matches "0123".
+                mycon.SelectCommand.Parameters.AddWithValue("?", tiaojian + "%");
+                mycon.Fill(ds);
+                //获取预测的总次数
+                string sql1 = "SELECT count(*)  FROM [规律] where [" + ziduan + "] not like ''";
+                OleDbDataAdapter mycon1 = new OleDbDataAdapter(sql1, myconn);
+                DataSet ds1 = new DataSet();
+                mycon1.Fill(ds1);
+                // The number of rows with a non-empty value in the rule column is the denominator for
+                // every row.
+                count = int.Parse(ds1.Tables[0].Rows[0][0].ToString());
+            }
+            finally
+            {
+                myconn.Close();
+            }
 
            
              

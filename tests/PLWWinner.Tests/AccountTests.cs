@@ -75,6 +75,7 @@ namespace PLWWinner.Tests
         [Theory]
         [InlineData("1.0.0", false)]
         [InlineData("0.9.9", true)]
+        [InlineData("0.9.10", true)]
         public void VersionCheckAgainstTheSite(string local, bool expected)
         {
             Form1 form = Harness.NewMainForm(fresh: false);
