@@ -493,8 +493,9 @@ namespace PLWWinner
             da.Fill(ds);
             ycxx.q5qsfw_txt.Text = ds.Tables[0].Rows[0]["前5期数"].ToString().Trim();
             // The text is split on single spaces, so two spaces in a row give an empty item and
-            // int.Parse throws. Values are appended to listlfn and earlier contents are kept.
+            // int.Parse throws. listlfn is emptied first, so it holds the newest prediction alone.
             string[] s = ds.Tables[0].Rows[0]["前5期数"].ToString().Trim().Split(' ');
+            listlfn.Clear();
             for (int p = 0; p < s.Length; p++)
             {
                 listlfn.Add(int.Parse(s[p]));

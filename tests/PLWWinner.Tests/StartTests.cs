@@ -71,6 +71,7 @@ namespace PLWWinner.Tests
             Assert.Contains("当前您的开奖数据较旧，即将自动升级到最新开奖数据！", Harness.Messages);
             Assert.Equal(2014152, form.IssueNoList[form.IssueNoList.Count - 1]);
             Assert.Equal(new[] { 1, 2, 3, 4, 5 }, form.RedList.GetRange(form.RedList.Count - 5, 5));
+            Assert.Equal(Harness.Get<YCXX>(form, "ycxx").q5qsfw_txt.Text, string.Join(" ", form.listlfn));
         }
 
         [Fact]
