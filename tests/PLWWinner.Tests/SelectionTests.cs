@@ -124,9 +124,9 @@ namespace PLWWinner.Tests
         }
 
         [Theory]
-        [InlineData("dqwn_btn_Click")]
-        [InlineData("tiaojiankaishi_btn_Click")]
-        public void ConditionsSavedAndReadBackAreTheSame(string reader)
+        [InlineData("dqwn_btn_Click", "条件读取失败！")]
+        [InlineData("tiaojiankaishi_btn_Click", "软件出错了")]
+        public void ConditionsSavedAndReadBackAreTheSame(string reader, string failure)
         {
             Form1 form = ConditionTab();
             CheckBox[] boxes = typeof(Form1).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
@@ -154,6 +154,12 @@ namespace PLWWinner.Tests
             Assert.Equal(saved, boxes.Select(b => b.Checked));
             Assert.Equal("1 2 3", F<ComboBox>(form, "fanwei_cb").Text);
             Assert.Equal("1", F<ComboBox>(form, "sqsjtwsh2_cb").Text);
+
+            // A file with bare line feeds is not a saved condition list: the reader says so.
+            File.WriteAllText(file, "1 2 3\nTrue,0,9,False");
+            Harness.AnswerFileDialog(file);
+            Harness.Click(form, reader);
+            Assert.StartsWith(failure, Harness.Messages.Last());
             File.Delete(file);
         }
 
