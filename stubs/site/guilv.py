@@ -3,7 +3,7 @@
 fill(conn) derives [规律] (one row of pattern values per draw) and [预测信息] (the predictions each
 draw is measured against, plus a row '最新一期' for the next draw) from the draws in [SSC]. The
 predictions for a draw use only earlier draws; the first HISTORY draws have too little history and
-get no rows. Values follow the column tooltips of the program (Form1.2.cs HQCHGL) and its 说明 texts.
+get no rows. Values follow the column tooltips of the program (Form1.AnalysisViews.cs HQCHGL) and its 说明 texts.
 """
 import datetime
 
