@@ -277,11 +277,7 @@ namespace PLWWinner
                 SameTail sametailcount = new SameTail();
                 SameCount samecountt = new SameCount();
                 SumAll sumAllt = new SumAll();
-                LastFiveNo lastfiveno = new LastFiveNo();
                 MaxSim maxsimcount = new MaxSim();
-                CombineSix combinesixt = new CombineSix();
-                SameDate sameDatet = new SameDate();
-                SimSameCount simSameCountt = new SimSameCount();
                 EvenThanOdd evenThanOddt = new EvenThanOdd();
                 Area areat = new Area();
                 SimLastFive simlastfivet = new SimLastFive();
