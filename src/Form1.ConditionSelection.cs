@@ -271,7 +271,6 @@ namespace PLWWinner
                 #endregion
                 #region 一些初始化对象
                 // The helper objects are created once per call and reused for every candidate.
-                TwelveRed twlevered = new TwelveRed();
                 PrimeCount primecount = new PrimeCount();
                 OuterRing outerringcount = new OuterRing();
                 SameTail sametailcount = new SameTail();
@@ -281,7 +280,6 @@ namespace PLWWinner
                 EvenThanOdd evenThanOddt = new EvenThanOdd();
                 Area areat = new Area();
                 SimLastFive simlastfivet = new SimLastFive();
-                MathStr mathStrt = new MathStr();
                 AC acT = new AC();
                 // The table is replaced on every call, so results from an earlier run are
                 // discarded as soon as a new run starts, even if the new run then fails. Rows have
