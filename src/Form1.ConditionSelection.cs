@@ -120,14 +120,14 @@ namespace PLWWinner
                 shang4qichaju11 = int.Parse(shang4qichaju11_cb.Text);
                 shang4qichaju12 = int.Parse(shang4qichaju12_cb.Text);
                 //趋势形态
-                int accelerate1, accelerate2,
+                int ac1, ac2,
                    zs1, zs2, lianhao1, lianhao2, wq1, wq2, zsh1, zsh2, tw1, tw2,
                     zdxts1, zdxts2,
                     qhtwsh1, qhtwsh2, qhsjtwsh1, qhsjtwsh2,
                     sqqhtwsh1, sqqhtwsh2, sqsjtwsh1, sqsjtwsh2;
                 // Bounds for acT.ACValue of the candidate.
-                accelerate1 = int.Parse(ac1_cb.Text);
-                accelerate2 = int.Parse(ac2_cb.Text);
+                ac1 = int.Parse(ac1_cb.Text);
+                ac2 = int.Parse(ac2_cb.Text);
                 // Convert.ToInt32(string) is used here in place of int.Parse. Both throw on empty
                 // or non-numeric text, so either way a bad entry ends in the catch.
                 zs1 = Convert.ToInt32(zs1_cb.Text);
@@ -715,11 +715,11 @@ namespace PLWWinner
                                                         }
                                                     }
                                                     // This is the AC value of the candidate, bounded by
-                                                    // accelerate1 and accelerate2.
-                                                    int AccNumber = acT.ACValue(resultarr);
+                                                    // ac1 and ac2.
+                                                    int ac = acT.ACValue(resultarr);
                                                     if (acqy_cb.Checked == true)
                                                     {
-                                                        if (accelerate1 > AccNumber || AccNumber > accelerate2)
+                                                        if (ac1 > ac || ac > ac2)
                                                         {
                                                             if (acrc_cb.Checked == true)
                                                             {
@@ -1342,10 +1342,10 @@ namespace PLWWinner
                             }
                             // The single-candidate statistics follow: AC value, primes, LianHao,
                             // outer ring, sum and same tail, each with its own bounds.
-                            int AccNumber = acT.ACValue(resultarr);
+                            int ac = acT.ACValue(resultarr);
                             if (acqy_cb.Checked == true)
                             {
-                                if (accelerate1 > AccNumber || AccNumber > accelerate2)
+                                if (ac1 > ac || ac > ac2)
                                 {
                                     if (acrc_cb.Checked == true)
                                     {
