@@ -966,7 +966,7 @@ namespace PLWWinner
                                                             // The digits are joined by single spaces, for
                                                             // example "1 0 3 9 9". This is the same layout the
                                                             // import branch splits on.
-                                                            resultsdatar["号码"] = tem[0].ToString() + " " + tem[1].ToString() + " " + tem[2].ToString() + " " + tem[3].ToString() + " " + tem[4].ToString();
+                                                            resultsdatar["号码"] = tem[0] + " " + tem[1] + " " + tem[2] + " " + tem[3] + " " + tem[4];
                                                             suoshuitiaojianjieguodt.Rows.Add(resultsdatar);
                                                             // resultnumb is incremented only after the row is
                                                             // added, which keeps the serial of the next row one
@@ -986,7 +986,7 @@ namespace PLWWinner
                                                         {
                                                             tem[i] = resultarr[i].ToString();
                                                         }
-                                                        resultsdatar["号码"] = tem[0].ToString() + " " + tem[1].ToString() + " " + tem[2].ToString() + " " + tem[3].ToString() + " " + tem[4].ToString();
+                                                        resultsdatar["号码"] = tem[0] + " " + tem[1] + " " + tem[2] + " " + tem[3] + " " + tem[4];
                                                         suoshuitiaojianjieguodt.Rows.Add(resultsdatar);
                                                         resultnumb += 1;
                                                     }
@@ -1561,7 +1561,7 @@ namespace PLWWinner
                                     // The stored text rebuilds the five parsed digits with single
                                     // spaces. A line with extra tokens or other spacing therefore
                                     // appears in the table in this normalised form.
-                                    resultsdatar["号码"] = tem[0].ToString() + " " + tem[1].ToString() + " " + tem[2].ToString() + " " + tem[3].ToString() + " " + tem[4].ToString();
+                                    resultsdatar["号码"] = tem[0] + " " + tem[1] + " " + tem[2] + " " + tem[3] + " " + tem[4];
                                     suoshuitiaojianjieguodt.Rows.Add(resultsdatar);
                                     resultnumb += 1;
                                 } //加上总中奖次数控制
@@ -1577,7 +1577,7 @@ namespace PLWWinner
                                 {
                                     tem[i] = resultarr[i].ToString();
                                 }
-                                resultsdatar["号码"] = tem[0].ToString() + " " + tem[1].ToString() + " " + tem[2].ToString() + " " + tem[3].ToString() + " " + tem[4].ToString();
+                                resultsdatar["号码"] = tem[0] + " " + tem[1] + " " + tem[2] + " " + tem[3] + " " + tem[4];
                                 suoshuitiaojianjieguodt.Rows.Add(resultsdatar);
                                 resultnumb += 1;
                             }
