@@ -132,8 +132,8 @@ namespace PLWWinner
                 // or non-numeric text, so either way a bad entry ends in the catch.
                 zs1 = Convert.ToInt32(zs1_cb.Text);
                 zs2 = Convert.ToInt32(zs2_cb.Text);
-                // Bounds for samecountt.LianHao; the source comment calls its result the exact
-                // count of consecutive numbers.
+                // Bounds for samecountt.LianHao, whose result is the exact count of consecutive
+                // numbers.
                 lianhao1 = int.Parse(lianhao1_cb.Text);
                 lianhao2 = int.Parse(lianhao2_cb.Text);
                 wq1 = Convert.ToInt32(wq1_cb.Text);
