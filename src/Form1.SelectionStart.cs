@@ -28,9 +28,8 @@ namespace PLWWinner
             string aletddir = @"\data\"; //data文件下
 
             string issueno; int issueno1;
-            // If the last entry is 107, issueno1 becomes 108; Convert.ToInt32 on an int returns it
-            // unchanged.
-            issueno1 = Convert.ToInt32((IssueNoList[IssueNoList.Count - 1]) + 1); //第108期
+            // If the last entry is 107, issueno1 becomes 108.
+            issueno1 = IssueNoList[IssueNoList.Count - 1] + 1; //第108期
             // Plain string joining, so aletddir supplies the separators on both sides; with 108
             // the folder is the startup path followed by \data\108.
             issueno = FilePath + aletddir + issueno1.ToString();//data\108期xxxxxxx
