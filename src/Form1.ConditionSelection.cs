@@ -158,23 +158,20 @@ namespace PLWWinner
                 sqsjtwsh1 = int.Parse(sqsjtwsh1_cb.Text);
                 sqsjtwsh2 = int.Parse(sqsjtwsh2_cb.Text);
                 //奇偶
-                string oujitiao = oujibi_tb.Text;
                 // This split has no Trim, so tokens keep exactly the text between single spaces.
                 // "2 3" gives {"2","3"}, while a doubled or leading space adds an empty token. An
                 // empty token matches nothing useful, but it does not throw, because these tokens
                 // are compared as text and never parsed.
-                string[] oujitiaoArr = oujitiao.Split(' ');
+                string[] oujitiaoArr = oujibi_tb.Text.Split(' ');
                 //区间
-                string qujiantiao = qujianbi_tb.Text;
                 // The tokens for the 区间 check are kept as text and compared with areat.areaRoute's
                 // result by exact string equality.
-                string[] qujiantiaoArr = qujiantiao.Split(' ');
+                string[] qujiantiaoArr = qujianbi_tb.Text.Split(' ');
                 //两码
-                string rhylianma = rhylhb_txt.Text;
                 // The tokens for the 两码 check are two counts written side by side as text, for
                 // example "21". They are matched exactly against the pair built for each
                 // candidate.
-                string[] rhylianmaArr = rhylianma.Split(' ');
+                string[] rhylianmaArr = rhylhb_txt.Text.Split(' ');
                 //总中奖次数
                 int ztrcs1, ztrcs2;
                 // This is an inclusive window on fzrcks, the number of tolerated misses a
