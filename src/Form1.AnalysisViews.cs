@@ -534,7 +534,6 @@ namespace PLWWinner
         private void start_btn_Click(object sender, EventArgs e)
         {
             SameCount sc = new SameCount();
-            List<int> listzdx = new List<int>();
             DataTable dt = new DataTable();
             dt.Columns.Add("胆码号");
             dt.Columns.Add("出现次数");
