@@ -478,8 +478,7 @@ namespace PLWWinner
         {
             // The index of the last draw; an empty history makes it -1 and the reads below throw.
             int j = IssueNoList.Count - 1;
-            int[] hmArray = new int[5] { RedList[j * 5],RedList[j * 5 + 1], RedList[j * 5 + 2], RedList[j * 5 + 3], RedList[j * 5 + 4] };
-            lastred = hmArray;
+            lastred = new int[5] { RedList[j * 5],RedList[j * 5 + 1], RedList[j * 5 + 2], RedList[j * 5 + 3], RedList[j * 5 + 4] };
             // The Jet 4.0 OLE DB provider opens the .mdb file at path.
             string connectionstring = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + path;
             // The literal text '最新一期' marks the prediction row for the newest draw; other rows in
@@ -727,9 +726,8 @@ namespace PLWWinner
                 // ] characters are removed so the typed name cannot end the bracketed column name
                 // early.
                 string sqlstr = "select [" + glmc_cbb.Text.Trim().Replace("]", "") + "] from [规律] order by [期号] asc";
-                List<int> aa = read.GetGuiLv(path, sqlstr);
                 // Passing 0 makes chartdisplay take its point count from xsqs_tb.
-                chartdisplay(hq_chart, aa, 0);//往chart控件添加数据
+                chartdisplay(hq_chart, read.GetGuiLv(path, sqlstr), 0);//往chart控件添加数据
             }
             catch
             {
