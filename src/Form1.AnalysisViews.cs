@@ -738,7 +738,7 @@ namespace PLWWinner
         /// Plots the last countx values of list against the last countx issue numbers as a spline.
         /// It replaces whatever series and chart area the chart already has.
         /// </summary>
-        public void chartdisplay(Chart c, List<int> list, int index)
+        public void chartdisplay(Chart chart, List<int> list, int index)
         {
             int countx = 0;
             // Only index 0 reads the count box. Any other index leaves countx at 0, and an empty
@@ -747,14 +747,14 @@ namespace PLWWinner
             {
                 countx = int.Parse(xsqs_tb.Text);
             }
-            ChartArea a = new ChartArea();
-            a.AxisX.Interval = 1;//设置X坐标的轴的刻度间隔为一个刻度
-            a.AxisX.MajorGrid.Enabled = false;
-            a.AxisY.MajorGrid.Enabled = false;
-            Series b = new System.Windows.Forms.DataVisualization.Charting.Series();
-            b.ChartType = SeriesChartType.Spline;
+            ChartArea area = new ChartArea();
+            area.AxisX.Interval = 1;//设置X坐标的轴的刻度间隔为一个刻度
+            area.AxisX.MajorGrid.Enabled = false;
+            area.AxisY.MajorGrid.Enabled = false;
+            Series series = new System.Windows.Forms.DataVisualization.Charting.Series();
+            series.ChartType = SeriesChartType.Spline;
             {
-                b.Palette = ChartColorPalette.Bright;
+                series.Palette = ChartColorPalette.Bright;
             }
             // Both lists are aligned from their ends. This assumes list has one value per draw,
             // ending at the same draw as IssueNoList. With 200 issues and countx 50, points come
@@ -763,25 +763,25 @@ namespace PLWWinner
             {
                 // X values are issue numbers as strings, so the axis shows them as category
                 // labels.
-                b.Points.AddXY(IssueNoList[(IssueNoList.Count - countx + i)].ToString(), list[(list.Count - countx + i)]);
+                series.Points.AddXY(IssueNoList[(IssueNoList.Count - countx + i)].ToString(), list[(list.Count - countx + i)]);
             }
             // On the first call the chart gets its series and area. Later calls remove the old
             // ones at index 0 first, so the chart always holds exactly one of each.
-            if (c.Series.Count == 0)
+            if (chart.Series.Count == 0)
             {
-                c.Series.Add(b);
-                c.ChartAreas.Add(a);
+                chart.Series.Add(series);
+                chart.ChartAreas.Add(area);
             }
             else
             {
-                c.Series.RemoveAt(0);
-                c.ChartAreas.RemoveAt(0);
-                c.Series.Add(b);
-                c.ChartAreas.Add(a);
+                chart.Series.RemoveAt(0);
+                chart.ChartAreas.RemoveAt(0);
+                chart.Series.Add(series);
+                chart.ChartAreas.Add(area);
             }
 
             // Each point shows its value as a label above the curve.
-            c.Series[0].IsValueShownAsLabel = true;  //显示数据值
+            chart.Series[0].IsValueShownAsLabel = true;  //显示数据值
         }
 
     }
