@@ -138,8 +138,7 @@ namespace PLWWinner
                     // all five are parsed, so fewer parts throw.
                     string s = allno_dgv.Rows[a].Cells[1].Value.ToString();
                     string[] ss = s.Split(' ');
-                    int[] sss = new int[] { int.Parse(ss[0]), int.Parse(ss[1]), int.Parse(ss[2]), int.Parse(ss[3]), int.Parse(ss[4]) };
-                    int[] lij = sss;
+                    int[] lij = new int[] { int.Parse(ss[0]), int.Parse(ss[1]), int.Parse(ss[2]), int.Parse(ss[3]), int.Parse(ss[4]) };
                     // A combination is kept when the count returned by samecountValue lies within
                     // the bounds. With bounds 1 to 2, a count of 2 is kept and a count of 3 is
                     // dropped.
@@ -193,8 +192,7 @@ namespace PLWWinner
                     string[] ss = s.Split(' ');
                     // Parsing to int and back to string puts each digit in its plain form before
                     // it is compared with the tokens.
-                    int[] sss = new int[] { int.Parse(ss[0]), int.Parse(ss[1]), int.Parse(ss[2]), int.Parse(ss[3]), int.Parse(ss[4]) };
-                    int[] lij = sss;
+                    int[] lij = new int[] { int.Parse(ss[0]), int.Parse(ss[1]), int.Parse(ss[2]), int.Parse(ss[3]), int.Parse(ss[4]) };
                     // The position text picks an index: 万位 0, 千位 1, 百位 2, 十位 3, 个位 4. Any other
                     // text matches no branch, so the table stays empty and the grid is cleared.
                     if (weizhi_cb.Text == "万位")
@@ -470,7 +468,7 @@ namespace PLWWinner
             this.main_tc.TabPages.Add(jbzst_tp); this.main_tc.Visible = true;
             // The text box gives the number for JBZST as a whole number; non-numeric text throws
             // into the caller's catch.
-            int jbztszj = int.Parse(jbzstzj_tb.Text); JBZST(jbztszj);
+            JBZST(int.Parse(jbzstzj_tb.Text));
             HQCHGL(); qd.Close(); main_tc.SelectedTab = jbzst_tp;
             this.WindowState = FormWindowState.Maximized;
             // Trial users get an OK/Cancel prompt, and OK opens the registration page in the
