@@ -294,12 +294,9 @@ namespace PLWWinner
                     // keeps what comes before the first '<'. For example, a marker found at index
                     // 50 with length 11 starts the slice at 63. If fewer than 100 characters
                     // follow, Substring throws and the fallback text is used.
-                    string sgg1 = sss.Substring(mc.Index + s.Length + 2, 100);
-                    gg1 = sgg1.Split('<')[0];
-                    string sgg2 = sss.Substring(mc2.Index + s2.Length + 2, 100);
-                    gg2 = sgg2.Split('<')[0];
-                    string sgg3 = sss.Substring(mc3.Index + s3.Length + 2, 100);
-                    gg3 = sgg3.Split('<')[0];
+                    gg1 = sss.Substring(mc.Index + s.Length + 2, 100).Split('<')[0];
+                    gg2 = sss.Substring(mc2.Index + s2.Length + 2, 100).Split('<')[0];
+                    gg3 = sss.Substring(mc3.Index + s3.Length + 2, 100).Split('<')[0];
                 }
                 // The three texts are joined with no separator between them.
                 gonggao = gg1 + gg2 + gg3;
@@ -347,8 +344,7 @@ namespace PLWWinner
         /// </summary>
         private void timer2_Tick(object sender, EventArgs e)
         {
-            System.Threading.ThreadStart vvv = new System.Threading.ThreadStart(GetConent);
-            System.Threading.Thread threadnameeng = new System.Threading.Thread(vvv);
+            System.Threading.Thread threadnameeng = new System.Threading.Thread(new System.Threading.ThreadStart(GetConent));
             threadnameeng.Start();
 
             // Disabling itself keeps this tick from running again, and enabling timer1 only now
@@ -379,8 +375,7 @@ namespace PLWWinner
             ToolTip toolTip = new ToolTip();
             // The long explanation goes in the balloon title, and the body is a single space so
             // the tip has non-empty text to show.
-            string s = "此处列表显示鼠标单击区域数字和其他数字(0-9)一起出现的次数!如：单击0后,列表中0对应是次数为4,则说明在最近的100(默认是100,可自己设定期数)期内,0和0一起出现的次数是4";
-            toolTip.ToolTipTitle = s;
+            toolTip.ToolTipTitle = "此处列表显示鼠标单击区域数字和其他数字(0-9)一起出现的次数!如：单击0后,列表中0对应是次数为4,则说明在最近的100(默认是100,可自己设定期数)期内,0和0一起出现的次数是4";
             toolTip.IsBalloon = true;
             toolTip.ShowAlways = true;
             toolTip.SetToolTip(sim_dgv, " ");
@@ -389,8 +384,7 @@ namespace PLWWinner
         private void simblue_dgv_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip = new ToolTip();
-            string s = "此处列表显示鼠标单击区域数字(分万千百十个位)在最新100期内，总计出现次数、最小差距、最大差距、目前差距、平均差距以及差距集合！其中-1代表：该数字在同一期内出现了2次！";
-            toolTip.ToolTipTitle = s;
+            toolTip.ToolTipTitle = "此处列表显示鼠标单击区域数字(分万千百十个位)在最新100期内，总计出现次数、最小差距、最大差距、目前差距、平均差距以及差距集合！其中-1代表：该数字在同一期内出现了2次！";
             toolTip.IsBalloon = true;
             toolTip.ShowAlways = true;
             toolTip.SetToolTip(simblue_dgv, " ");
