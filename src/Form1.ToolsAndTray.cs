@@ -261,7 +261,7 @@ namespace PLWWinner
         /// Runs on a worker thread started by timer2 and only writes the gonggao field; displaying
         /// it is left to other code.
         /// </summary>
-        public void GetConent()
+        public void GetContent()
         {
 
             string gg1 = "";
@@ -344,7 +344,7 @@ namespace PLWWinner
         /// </summary>
         private void timer2_Tick(object sender, EventArgs e)
         {
-            System.Threading.Thread threadnameeng = new System.Threading.Thread(new System.Threading.ThreadStart(GetConent));
+            System.Threading.Thread threadnameeng = new System.Threading.Thread(new System.Threading.ThreadStart(GetContent));
             threadnameeng.Start();
 
             // Disabling itself keeps this tick from running again, and enabling timer1 only now
