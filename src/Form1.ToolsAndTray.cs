@@ -270,9 +270,9 @@ namespace PLWWinner
             try
             {
                 // The page is decoded as UTF-8 so that Chinese announcement text reads correctly.
-                WebClient url = new WebClient();
-                url.Encoding = Encoding.UTF8;
-                string sss = url.DownloadString("http://www.caiying.example/");//建立WEB访问对象
+                WebClient web = new WebClient();
+                web.Encoding = Encoding.UTF8;
+                string sss = web.DownloadString("http://www.caiying.example/");//建立WEB访问对象
                 string s = "gonggao1_lb";//建立匹配字符
                 // The patterns contain only letters, digits and underscores, so each Regex acts as
                 // a plain search for the first occurrence of its marker.
@@ -417,8 +417,8 @@ namespace PLWWinner
                 sr.Close();
                 // The loading window is shown non-modally during the scan and is closed on both
                 // the success and the failure path.
-                Loading loding = new Loading();
-                loding.Show();
+                Loading loading = new Loading();
+                loading.Show();
                 try
                 {
                     SameCount sc = new SameCount();
@@ -446,7 +446,7 @@ namespace PLWWinner
                             xuhao += 1;
                         }
                     }
-                    loding.Close();
+                    loading.Close();
                     // Rebinding the grid to the filtered table makes the next import or filter
                     // step work on this narrowed set.
                     allno_dgv.DataSource = dt;
@@ -457,7 +457,7 @@ namespace PLWWinner
                 }
                 catch
                 {
-                    loding.Close();
+                    loading.Close();
                     MessageBox.Show("您导入的数据不合法，请注意每两个数字之间用“空格”相连！");
                 }
 
