@@ -97,8 +97,7 @@ namespace PLWWinner
                 // runs the SQL text and returns the table.
                 GuiLv onlyRMP = new GuiLv();
                 onlyRMP.path = this.path;
-                DataTable dt = onlyRMP.MySelectGuiLv(Sql_Str);
-                hqchglss_dgv.DataSource = dt;
+                hqchglss_dgv.DataSource = onlyRMP.MySelectGuiLv(Sql_Str);
             }
             catch
             {
@@ -117,8 +116,7 @@ namespace PLWWinner
 
                 GuiLv onlyRMP = new GuiLv();
                 onlyRMP.path = this.path;
-                DataTable dt = onlyRMP.MySelectGuiLv(Sql_Str);
-                hqchglss_dgv.DataSource = dt;
+                hqchglss_dgv.DataSource = onlyRMP.MySelectGuiLv(Sql_Str);
             }
             catch
             {
