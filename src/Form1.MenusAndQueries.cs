@@ -95,9 +95,9 @@ namespace PLWWinner
 
                 // A new GuiLv is made for every query and only needs path set before MySelectGuiLv
                 // runs the SQL text and returns the table.
-                GuiLv onlyRMP = new GuiLv();
-                onlyRMP.path = this.path;
-                hqchglss_dgv.DataSource = onlyRMP.MySelectGuiLv(Sql_Str);
+                GuiLv guilv = new GuiLv();
+                guilv.path = this.path;
+                hqchglss_dgv.DataSource = guilv.MySelectGuiLv(Sql_Str);
             }
             catch
             {
@@ -114,9 +114,9 @@ namespace PLWWinner
                 // "212", sorted by 期号.
                 string Sql_Str = "select * from [规律] where [" + guilvmingcheng2_cb.Text.Replace("]", "]]") + "] like '" + guilvmingchengzhi_cb.Text.Replace("'", "''") + "%' order by [期号] asc";
 
-                GuiLv onlyRMP = new GuiLv();
-                onlyRMP.path = this.path;
-                hqchglss_dgv.DataSource = onlyRMP.MySelectGuiLv(Sql_Str);
+                GuiLv guilv = new GuiLv();
+                guilv.path = this.path;
+                hqchglss_dgv.DataSource = guilv.MySelectGuiLv(Sql_Str);
             }
             catch
             {
@@ -205,9 +205,9 @@ namespace PLWWinner
                     if (!dandingguilvmingcheng.Contains(note.guilvming_txt.Text))
                     {
                         note.gudingshuoming_txt.Visible = false;
-                        GuiLv onlyRMP = new GuiLv();
-                        onlyRMP.path = this.path;
-                        note.gqycsz_txt.Text = onlyRMP.WangQiYuCeXinXi(note.guilvming_txt.Text, note.gqycsz_lab.Text);
+                        GuiLv guilv = new GuiLv();
+                        guilv.path = this.path;
+                        note.gqycsz_txt.Text = guilv.WangQiYuCeXinXi(note.guilvming_txt.Text, note.gqycsz_lab.Text);
                         if (note.gqycsz_txt.Text != "")
                         {
                             // Predictions come back space-separated, so the count is the number of
@@ -221,7 +221,7 @@ namespace PLWWinner
                             note.gqycsztj_lab.Text = "0";
                         }
                         /// 最新一期预测
-                        note.zxqycsz_txt.Text = onlyRMP.ZuiXinQiYuCeXinXi(note.guilvming_txt.Text);
+                        note.zxqycsz_txt.Text = guilv.ZuiXinQiYuCeXinXi(note.guilvming_txt.Text);
                         if (note.zxqycsz_txt.Text != "")
                         {
                             note.zxqycztj_lab.Text = note.zxqycsz_txt.Text.Split(' ').Length.ToString();
