@@ -237,11 +237,11 @@ namespace PLWWinner
                     }
                     note.ShowDialog();
                 }
-                catch (Exception s)
+                catch (Exception ex)
                 {
                     // Any failure while filling the dialog, such as a null cell value, is shown as
                     // a message and the dialog is not opened.
-                    MessageBox.Show("软件出错了，详情见：" + s.Message);
+                    MessageBox.Show("软件出错了，详情见：" + ex.Message);
                 }
             }
             else if (e.ColumnIndex <= 3)
