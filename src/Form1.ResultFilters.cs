@@ -178,7 +178,7 @@ namespace PLWWinner
                         hqmb1 = hqmb.Split(' ');
                         dr = dt.NewRow();
                         dr["序号"] = yj + 1;
-                        dr["号码"] = hqmb1[0].ToString() + " " + hqmb1[1].ToString() + " " + hqmb1[2].ToString() + " " + hqmb1[3].ToString() + " " + hqmb1[4].ToString();
+                        dr["号码"] = hqmb1[0] + " " + hqmb1[1] + " " + hqmb1[2] + " " + hqmb1[3] + " " + hqmb1[4];
                         dt.Rows.Add(dr);
                         yj = yj + 1;
                         hqmb = sr.ReadLine();
@@ -224,11 +224,11 @@ namespace PLWWinner
                 List<string> bchlist = new List<string>();
                 for (int i = 0; i < chuhao_txt.Text.Trim().Split(' ').Length; i++)
                 {
-                    chlist.Add(chuhao_txt.Text.Trim().Split(' ')[i].ToString());
+                    chlist.Add(chuhao_txt.Text.Trim().Split(' ')[i]);
                 }
                 for (int i = 0; i < buchuhao_txt.Text.Trim().Split(' ').Length; i++)
                 {
-                    bchlist.Add(buchuhao_txt.Text.Trim().Split(' ')[i].ToString());
+                    bchlist.Add(buchuhao_txt.Text.Trim().Split(' ')[i]);
                 }
                 if (chlist.Count > 0 && bchlist.Count > 0)
                 {
@@ -236,11 +236,11 @@ namespace PLWWinner
                     int[] BCHHM = new int[bchlist.Count];
                     for (int i = 0; i < CHHM.Length; i++)
                     {
-                        CHHM[i] = int.Parse(chlist[i].ToString());
+                        CHHM[i] = int.Parse(chlist[i]);
                     }
                     for (int i = 0; i < BCHHM.Length; i++)
                     {
-                        BCHHM[i] = int.Parse(bchlist[i].ToString());
+                        BCHHM[i] = int.Parse(bchlist[i]);
                     }
                     SameCount hc = new SameCount();
                     DataTable dt = new DataTable();
