@@ -15,8 +15,7 @@ namespace PLWWinner
                 // A file that is not a saved condition list fails while it is parsed and is reported.
                 try
                 {
-                    string fileName = openFileDialog.FileName;
-                    System.IO.StreamReader sr = new System.IO.StreamReader(fileName);
+                    System.IO.StreamReader sr = new System.IO.StreamReader(openFileDialog.FileName);
                     string all = sr.ReadToEnd();
                     sr.Close();
                     string[] arrayString = Regex.Split(all, "\r\n", RegexOptions.IgnoreCase);
