@@ -77,8 +77,8 @@ namespace PLWWinner
                 // is not preserved by default, so indentation does not become ChildNodes[0].
                 dowdoc.Load(Application.StartupPath + "\\down.xml");
                 XmlNode dowRootNode = dowdoc.DocumentElement;
-                XmlNode dowpersonNameNode = dowRootNode.ChildNodes[0];
-                string oldqihao = dowpersonNameNode.InnerText;
+                XmlNode oldqihaoNode = dowRootNode.ChildNodes[0];
+                string oldqihao = oldqihaoNode.InnerText;
                 //解析最新期号一级节点
                 XmlDocument doc1 = new XmlDocument();
                 // With DtdProcessing.Ignore, a DOCTYPE in the remote document is skipped instead
@@ -96,8 +96,8 @@ namespace PLWWinner
                 // The remote document is expected to have the same shape as down.xml, with the
                 // newest issue number as the root's first child. A root with no children makes
                 // this access fail, and the catch handles it.
-                XmlNode personNameNode = RootNode.ChildNodes[0];
-                string newqihao = personNameNode.InnerText;
+                XmlNode newqihaoNode = RootNode.ChildNodes[0];
+                string newqihao = newqihaoNode.InnerText;
 
                 // The issue numbers are compared as numbers, not strings. For example, an old
                 // value of "99" and a new value of "100" give 99 < 100, so the result is true,
