@@ -46,14 +46,14 @@ namespace PLWWinner
 
                 // The quote characters are concatenated as char literals to produce a standard XML
                 // declaration with double-quoted version and encoding values.
-                string cCodex1 = "<?xml version=" + '"' + "1.0" + '"' + " encoding=" + '"' + "utf-8" + '"' + "?>";
-                string cCodex2 = "<pelrotec>";
-                string cCodex3 = "  <qihao>2014031</qihao>";
-                string cCodex4 = "</pelrotec>";
-                filewriter.WriteLine(cCodex1);
-                filewriter.WriteLine(cCodex2);
-                filewriter.WriteLine(cCodex3);
-                filewriter.WriteLine(cCodex4);
+                string xmlLine1 = "<?xml version=" + '"' + "1.0" + '"' + " encoding=" + '"' + "utf-8" + '"' + "?>";
+                string xmlLine2 = "<pelrotec>";
+                string xmlLine3 = "  <qihao>2014031</qihao>";
+                string xmlLine4 = "</pelrotec>";
+                filewriter.WriteLine(xmlLine1);
+                filewriter.WriteLine(xmlLine2);
+                filewriter.WriteLine(xmlLine3);
+                filewriter.WriteLine(xmlLine4);
                 // The writer must be closed here, because that flushes the text to disk before
                 // XmlDocument.Load reads the same file a few lines later.
                 filewriter.Close();
