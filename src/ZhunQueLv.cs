@@ -94,7 +94,7 @@ namespace PLWWinner
             dr1[guilvming] ="总计";
             dr1["中奖次数"] = count1.ToString();
             dr1["总共预测次数"] = count.ToString();
-            dr1["中奖率%"] = (double.Parse(count1.ToString()) * 100 / (double)count);
+            dr1["中奖率%"] = ((double)count1 * 100 / (double)count);
             dt.Rows.Add(dr1);
             return dt;
         }
