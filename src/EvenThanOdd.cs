@@ -6,7 +6,7 @@ namespace PLWWinner
 {
     class EvenThanOdd
     {
-        public int eventhanollCount(int[] a)
+        public int eventhanoddCount(int[] a)
         {
             int ou = 0;
             int ji = 0;

@@ -884,7 +884,7 @@ namespace PLWWinner
                                                     // but not "03".
                                                     if (ojbqy_cb.Checked == true)
                                                     {
-                                                        if (oujitiaoArr.Contains(evenThanOddt.eventhanollCount(resultarr).ToString()) == false)
+                                                        if (oujitiaoArr.Contains(evenThanOddt.eventhanoddCount(resultarr).ToString()) == false)
                                                         {
                                                             if (ojbrc_cb.Checked == true)
                                                             {
@@ -1492,7 +1492,7 @@ namespace PLWWinner
                             if (ojbqy_cb.Checked == true)
                             {
                                 // Exact text match against the 奇偶 tokens, as in the other branch.
-                                if (oujitiaoArr.Contains(evenThanOddt.eventhanollCount(resultarr).ToString()) == false)
+                                if (oujitiaoArr.Contains(evenThanOddt.eventhanoddCount(resultarr).ToString()) == false)
                                 {
                                     if (ojbrc_cb.Checked == true)
                                     {

@@ -42,7 +42,7 @@ namespace PLWWinner.Tests
         {
             int[] c = D(number);
             string actual = rule == "质数" ? new PrimeCount().primecount(c).ToString()
-                : rule == "偶奇比" ? new EvenThanOdd().eventhanollCount(c).ToString()
+                : rule == "偶奇比" ? new EvenThanOdd().eventhanoddCount(c).ToString()
                 : rule == "区间比" ? new Area().areaRoute(c)
                 : new SameTail().sametailCount(c).ToString();
             Assert.Equal(expected, actual);
