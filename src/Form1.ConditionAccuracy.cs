@@ -15,7 +15,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Text.RegularExpressions;
-using System.Data.SqlClient;
 using System.Management;
 using System.Security.Cryptography;
 
