@@ -482,7 +482,6 @@ namespace PLWWinner
             // buttons are left to the icon's menu.
             if (e.Button == MouseButtons.Left)
             {
-                this.ShowInTaskbar = true;
                 this.Show();
                 this.WindowState = FormWindowState.Maximized;
                 this.Activate();
@@ -491,8 +490,8 @@ namespace PLWWinner
 
         private void 打开主窗口ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // This restores the taskbar entry and the window state; it does not call Show.
-            this.ShowInTaskbar = true;
+            // This only changes the window state; it does not call Show or restore the taskbar
+            // entry.
             this.WindowState = FormWindowState.Maximized;
 
         }
