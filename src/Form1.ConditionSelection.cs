@@ -340,7 +340,7 @@ namespace PLWWinner
                                                     // The progress label is rewritten for every
                                                     // candidate, showing the position so far against the
                                                     // total computed above.
-                                                    tiaojianduibijindu_lb.Text = finalselectnum.ToString() + " / " + tonggongwancheng.ToString();
+                                                    Invoke(new Action(() => tiaojianduibijindu_lb.Text = finalselectnum.ToString() + " / " + tonggongwancheng.ToString()));
                                                     // The miss count is reset here, before the first
                                                     // check, so misses never carry over from the
                                                     // previous candidate.
@@ -1017,7 +1017,7 @@ namespace PLWWinner
                             fzrcks = 0; //符合统计初始化
                             finalnum2++;
                             // The progress shows lines processed against the total line count.
-                            tiaojianduibijindu_lb.Text = finalnum2.ToString() + " / " + tiaojiandaoruList.Count;
+                            Invoke(new Action(() => tiaojianduibijindu_lb.Text = finalnum2.ToString() + " / " + tiaojiandaoruList.Count));
                             // The line must hold at least five space-separated integers. Fewer
                             // tokens throw an index error and a non-numeric token throws a parse
                             // error, and either ends the whole run in the catch. Tokens after the

@@ -25,13 +25,14 @@ namespace PLWWinner.Tests
             return s.Split(' ').Select(int.Parse).ToArray();
         }
 
-        /// <summary>Answers dialogs, without running this thread's UI loop, until TJXH's thread has answered with text (or its error).</summary>
+        /// <summary>Answers dialogs, and runs this thread's UI loop for TJXH's progress label, until TJXH's thread has answered with text (or its error).</summary>
         static void WaitForMessage(string text)
         {
             DateTime end = DateTime.Now.AddSeconds(60);
             while (!Harness.Messages.Contains(text) && !Harness.Messages.Contains("条件有错，请确保各个条件项正错！") && DateTime.Now < end)
             {
                 Harness.Drive();
+                Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
             }
             Assert.Contains(text, Harness.Messages);
